@@ -1,0 +1,141 @@
+using UnityEngine;
+
+public class CCSoundManager : MonoBehaviour {
+
+    /// <summary>
+    /// Each numeric value matches the index of its clip in mSoundsArray, so the declaration order
+    /// does not follow that index order.
+    /// </summary>
+    public enum SoundEnum {
+		TANK_FIRE = 0,
+		ENEMYPLANE_DESTROYED = 2, GAME_OVER = 1, BULLET = 3, SOLDIER_DIE = 4,
+		APACHE_MISSLE = 6, PLASMA_CANNON = 7, AGM_BANSHEE = 8, MICRO_MISSILES = 9, DISRUPTER = 10, PULSE_CANNON = 11, 
+		PLASMA_ARRAY = 12, LASER = 5, BONUS = 13, BOSS_HIT = 14, DEATH_RAY = 15
+	}
+
+	/// <summary>
+	/// Holds the most recent instance to run Awake, and stays null until one has run.
+	/// </summary>
+	private   static CCSoundManager instence;
+    private const float WEAPON_VOLUME = 1.0f;
+
+    private const float MIN_VOLUME = 0.0f;
+    private const float MAX_VOLUME = 1.0f;
+
+    public AudioClip mBGMusic;
+
+    public AudioClip[] mSoundsArray;
+    /// <summary>
+    /// Returns null if no CCSoundManager has woken yet.
+    /// </summary>
+    public static  CCSoundManager  getInstence () {
+		return instence;
+	}
+
+	void Awake() {
+		instence = this;
+	}
+
+    public void playBGMusic()
+    {
+        // The null check is on mBGMusic, but what plays is whatever clip is assigned to the
+        // AudioSource.
+        if (mBGMusic != null && GameConstants.isMusicOn)
+        {
+            instence.GetComponent<AudioSource>().Play();
+        }
+    }
+
+	public void pauseBGMusic()
+	{
+		// When music is off this does nothing, so a track that is already playing keeps playing.
+		if (mBGMusic != null && GameConstants.isMusicOn)
+		{
+			instence.GetComponent<AudioSource>().Pause();
+		}
+	}
+	
+	public void resumeBGMusic()
+	{
+		// Resuming is a plain Play, so it is gated by the same music flag and clip check.
+		playBGMusic ();
+	}
+
+	public void stopBGMusic()
+	{
+		if (mBGMusic != null && GameConstants.isMusicOn)
+		{
+			instence.GetComponent<AudioSource>().Stop();
+		}
+	}
+
+    /// <summary>
+    /// Static, so instence must be set and mSoundsArray must hold at least 14 clips, or this
+    /// throws.
+    /// </summary>
+    public static void playSound(SoundEnum sound)
+    {
+				if(GameConstants.isSoundsOn )
+				{
+						switch (sound)
+						{
+                        case SoundEnum.TANK_FIRE:
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[0]);
+                            break;
+						case SoundEnum.BONUS:
+								instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[13]);
+								break;
+                        case SoundEnum.GAME_OVER:
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[1]);
+                            break;
+                        case SoundEnum.ENEMYPLANE_DESTROYED:
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[2]);
+                            break;
+                        case SoundEnum.BULLET:
+                            // The lowered volume is set on the shared source and stays for every
+                            // later sound and the music until something changes it.
+                            instence.GetComponent<AudioSource>().volume =0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[3]);
+                            break;
+                        case SoundEnum.SOLDIER_DIE:
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[4]);
+                            break;
+                        case SoundEnum.APACHE_MISSLE:
+                            instence.GetComponent<AudioSource>().volume = 0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[6]);
+                            break;
+                        case SoundEnum.AGM_BANSHEE:
+                            instence.GetComponent<AudioSource>().volume = 0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[8]);
+                            break;
+                        case SoundEnum.PLASMA_CANNON:
+                            instence.GetComponent<AudioSource>().volume = 0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[7]);
+                            break;
+                        case SoundEnum.PLASMA_ARRAY:
+                            instence.GetComponent<AudioSource>().volume = 0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[12]);
+                            break;
+                        case SoundEnum.DISRUPTER:
+                            instence.GetComponent<AudioSource>().volume = 0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[10]);
+                            break;
+                        case SoundEnum.MICRO_MISSILES:
+                            instence.GetComponent<AudioSource>().volume = 0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[9]);
+                            break;
+                        case SoundEnum.PULSE_CANNON:
+                            instence.GetComponent<AudioSource>().volume = 0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[11]);
+                            break;
+                        case SoundEnum.LASER:
+                            instence.GetComponent<AudioSource>().volume = 0.07f;
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[5]);
+                            // The loop flag stays set on the shared AudioSource after this and
+                            // applies to later Play calls on it.
+                            instence.GetComponent<AudioSource>().loop=true;
+							break;
+						}
+				}
+    }
+}

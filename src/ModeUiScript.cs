@@ -1,0 +1,106 @@
+using UnityEngine;
+
+public class ModeUiScript : MonoBehaviour 
+{
+	public GameObject modes,Episodelevel,Playback,episode1,lockepisode;
+	public GameObject[] currentScreen;
+	public MenuUIScript menuUIScript ;
+	public LevelButtonsInitializer levels;
+	public bool firtTime=true ;
+	public int i=1;
+
+	//initial set.
+	void Start()
+	{
+		currentScreen[i]= modes;
+	}
+
+	//screen Navagation function
+	public void OnLevelClick()
+	{
+		menuUIScript.screen_stack.Push (modes);
+		modes.SetActive (false);
+		// currentScreen must be longer than the deepest i reached, or this index throws.
+		i++;
+		currentScreen[i]=Episodelevel;
+		Episodelevel.SetActive (true);
+		firtTime = false;
+	}
+
+	public void Onback()
+	{
+		GameObject j;
+		j= menuUIScript.screen_stack.Pop();
+		// Hide the screen at i before decrementing, since i then points to the screen beneath it.
+		currentScreen[i].SetActive (false);
+		i--;
+		j.SetActive (true);
+		// Reaching -1 means back went below the first tracked screen, so firtTime is set first to
+		// hide Playback, and only afterwards is i clamped to 0.
+		if(i==-1)
+		{	firtTime= true;
+		}
+		if(firtTime){
+			Playback.SetActive(false);
+		}
+		else 
+		{
+			Playback.SetActive(true);
+		}
+		if (i == -1) 
+		{
+			i=0;
+		}
+	}
+
+	public void OnEpisode1Click()
+	{
+		OpenEpisodeScreen(1);
+	}
+
+	public void OnEpisode2Click()
+	{
+		OpenEpisodeScreen(2);
+	}
+	public void OnEpisode3Click()
+	{
+		OpenEpisodeScreen(3);
+	}
+	
+	public void OnEpisode4Click()
+	{
+		OpenEpisodeScreen(4);
+	}
+	
+	public void OnEpisode5Click()
+	{
+		OpenEpisodeScreen(5);
+	}
+	
+	public void OnEpisode6Click()
+	{
+		OpenEpisodeScreen(6);
+	}
+
+	public void OpenEpisodeScreen(int ep)
+	{
+		menuUIScript.screen_stack.Push (Episodelevel);
+		Episodelevel.SetActive (false);
+		i++;
+		// All six episodes reuse the one episode1 screen, and RefreshLevels(ep) below rebuilds its
+		// buttons for the chosen episode.
+		currentScreen[i]=episode1;
+		episode1.SetActive (true);
+		firtTime = false;
+		levels.RefreshLevels(ep);
+	}
+	public void OnlockClick()
+	{
+		menuUIScript.screen_stack.Push (Episodelevel);
+		Episodelevel.SetActive (false);
+		i++;
+		currentScreen[i]=lockepisode;
+		lockepisode.SetActive (true);
+		firtTime = false;
+	}
+}
