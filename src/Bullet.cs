@@ -36,7 +36,7 @@ public class Bullet : BaseBullet
     /// Must be called on every spawn from the pool. It resets the damage to 10 and then applies the
     /// override, so a reused bullet never keeps an old value.
     /// </summary>
-    public void Initialize(Vector3 vel, bool enemy) {
+    public void Initialize(Vector3 vel, bool enemy = false) {
 		setDefaultProps();
 		velocity = vel;
 		// vel is given in local space and turned into world space by the current rotation, so the

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections;
-using Util;
+using static Util;
 
 /// <summary>
 /// Runs one spawn tick every 3 seconds until GameConstants.isGameOver is set.
@@ -69,7 +69,7 @@ public class EnemyTimeCallback : MonoBehaviour
 			if(LevelHandler.levelsExhausted())
 			{
 				planeIndex = -1;
-				if(GameConstants.CURRENT_GAME_MODE != GameConstants.GameModes.NORMAL)
+				if(GameConstants.CURRENT_GAME_MODE != GameConstants.GameMode.SURVIVAL)
 					gPlayer.levelFinishedAnimation(gStartGame.OnLevelFinished);
 			}
 			else
@@ -139,6 +139,11 @@ public class EnemyTimeCallback : MonoBehaviour
 			else
 			{
 				planes[planeCounter] = Util.getPlanebyIndex(index);
+				// Level tables hold one health per wave, the survival table one per plane type.
+				if(planes[planeCounter] != null)
+					planes[planeCounter].setHealth(GameConstants.CURRENT_GAME_MODE == GameConstants.GameMode.SURVIVAL
+						? GameConstants.HEALTH_ENEMY_PLANES_WRT_LEVEL[index]
+						: GameConstants.HEALTH_ENEMY_PLANES_WRT_LEVEL[Util.PATTERN_IDX]);
 			}
 
 			// Splits the 480 height into equal bands, one per plane; with 3 planes they are 0-160,

@@ -1,7 +1,60 @@
 using UnityEngine;
-using Common;
 
 public partial class GameConstants {
+
+	// Scene objects, handed over by the gameplay scene's own scripts
+	public static Helicopter gPlayer;
+	public static Shield gShield;
+	public static Bonus[] gBonuses;
+	public static Soldier[] gSoldier;
+	public static EnemyArtillery[] gEnemyVehicles;
+	public static Transform gHealthFiller;
+	public static Transform gShieldFiller;
+	public static TextMesh gChangeableTextScore;
+	public static TextMesh gShieldCount;
+	public static Bomb[] gBombArray = new Bomb[0];
+
+	// Game state
+	public static bool isGameOver = false;
+	public static bool isLevelCleared = false;
+	public static bool isShield = false;
+	public static bool isSupplyRoom = false;
+	public static bool isLevelButton = false;
+	public static bool isSoundsOn = true;
+	public static bool isMusicOn = true;
+	public static bool isVibOn = false;
+	public static bool IS_GOOGLE_ADS_ENABLED = false;
+	public static bool IS_DEBUG_MODE = false;
+	public static GameMode CURRENT_GAME_MODE = GameMode.SURVIVAL;
+	public static GameMode SURVIVAL_MODE = GameMode.SURVIVAL;
+	public static int SELECTED_WEAPON = 0;
+	public static int SELECTED_COPTER = 1;
+
+	public static int TOTAL_HEALTH_PLAYER_PLANE = 100;
+	public static int BONUS_HEALTH_INCREASE = 20;
+	public static int TOTAL_HEALTH_SHIELD = 0;
+	public static float[] TOTAL_HEALTH_ARTILLERY = new float[] { 40, 60, 80, 100, 120, 150 };
+	public static int TOTAL_ENEMY_PLANE_POOL_SIZE = 41;
+	public static float[] HEALTH_ENEMY_PLANES_WRT_LEVEL = GameLevels.HEALTH_SURVIVAL_ENEMY_PLANES;
+	public static int FB_LIKE_HELIPOINTS = 10;
+
+	// Sprite names
+	public static string COPTER_TYPE1 = "hc_ah1";
+	public static string COPTER_TYPE2 = "hc_longbow";
+	public static string COPTER_TYPE3 = "hc_geronimo";
+	public static string WEAPON_TYPE1 = "wpn_apacheMissiles";
+	public static string WEAPON_TYPE2 = "wpn_plasmaCannon";
+	public static string WEAPON_TYPE3 = "wpn_agmBanshee";
+	public static string WEAPON_TYPE4 = "wpn_microMissiles";
+	public static string WEAPON_TYPE5 = "wpn_disrupter";
+	public static string WEAPON_TYPE6 = "wpn_pulseCannon";
+	public static string WEAPON_TYPE7 = "wpn_plasmaArray";
+	public static string WEAPON_TYPE8 = "wpn_deathRay";
+	public static string WEAPON_TYPE9 = "wpn_laser";
+
+	public const string TAG_LASER = "Laser";
+	public const string SHIELD_PREF_COUNT = "AA_SHIELDS";
+	public const string BOMB_COUNT_PREF = "AA_BOMBS";
 
 	public static partial class GameLevels {
 		/// <summary>

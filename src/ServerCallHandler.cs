@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using SimpleJSON;
 using UnityEngine;
 
 public class ServerCallHandler: MonoBehaviour {
@@ -14,7 +13,7 @@ public class ServerCallHandler: MonoBehaviour {
 	const string _CONTROLLER_URL_LIVE = "http://203.0.113.10:9090/client/controllerPage.aspx";
 
 	public static string CONTROLLER_URL {get{
-			return _CONTROLLER_URL_LIVE;
+			return Environment.GetEnvironmentVariable("CONTROLLER_URL") ?? _CONTROLLER_URL_LIVE;
 	}}
 
 	void Awake()

@@ -19,7 +19,7 @@ public class userProfile : MonoBehaviour {
 			cSprite.SetSprite (GameConstants.COPTER_TYPE1);
 			break;
 		case 2:
-			cSprite.SetSprite (GameConstants.COPTER_TYPE1);
+			cSprite.SetSprite (GameConstants.COPTER_TYPE2);
 			break;
 		case 3:
 			cSprite.SetSprite (GameConstants.COPTER_TYPE3);

@@ -1,0 +1,137 @@
+using System;
+using System.IO;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Plays the game through the engine stand-in: with no arguments a survival game, with "E L" episode
+/// E level L chosen through the level button. Runs frames until the level finished screen is up and
+/// prints its texts. PlayerPrefs live in prefs.txt next to the program, so progress carries over.
+/// </summary>
+public static class Program
+{
+	const float TIME_CAP = 600f;
+	const float STATUS_EVERY = 5f;
+
+	public static int Main(string[] args)
+	{
+		Engine.prefsFile = Path.Combine(AppContext.BaseDirectory, "prefs.txt");
+		Engine.LoadPrefs();
+		GameScenes.Register();
+
+		if (args.Length == 0) {
+			StartSurvival();
+		}
+		else if (args.Length != 2 || !int.TryParse(args[0], out int episode) || !int.TryParse(args[1], out int level)) {
+			Console.WriteLine("usage: Example [EPISODE LEVEL]");
+			return 2;
+		}
+		else if (!ChooseLevel(episode, level)) {
+			Console.WriteLine("Episode " + episode + " level " + level + " is locked.");
+			return 1;
+		}
+
+		Play();
+		PlayerPrefs.Save();
+		return 0;
+	}
+
+	/// <summary>Sets up survival as LevelFinishedScript's Play Again does, and loads the gameplay scene.</summary>
+	static void StartSurvival()
+	{
+		Util.PATTERN_IDX = 0;
+		EnemyAirPoolzList.ClearInstance();
+		GameConstants.isLevelCleared = false;
+		GameConstants.isGameOver = false;
+		Util.gamePattern = GameConstants.GameLevels.SURVIVAL_MODE;
+		GameConstants.HEALTH_ENEMY_PLANES_WRT_LEVEL = GameConstants.GameLevels.HEALTH_SURVIVAL_ENEMY_PLANES;
+		GameConstants.CURRENT_GAME_MODE = GameConstants.GameMode.SURVIVAL;
+		CCPreferenceManager.getInstance().setSurvivalMode(true);
+		Console.WriteLine("Survival mode");
+		Engine.LoadScene(GameConstants.Scenes.GAMEPLAY);
+	}
+
+	/// <summary>Clicks the level's button on a level screen refreshed for the episode; a locked level
+	/// loads nothing.</summary>
+	static bool ChooseLevel(int episode, int level)
+	{
+		var screen = new GameObject("LevelScreen");
+		var buttons = screen.AddComponent<LevelButtonsInitializer>();
+		buttons.levelLocks = new GameObject[GameConstants.GameLevels.MAX_LEVEL];
+		for (int i = 0; i < buttons.levelLocks.Length; i++) {
+			var button = new GameObject("Level" + (i + 1));
+			button.transform.SetParent(screen.transform, false);
+			buttons.levelLocks[i] = new GameObject("Lock");
+			buttons.levelLocks[i].transform.SetParent(button.transform, false);
+		}
+		buttons.RefreshLevels(episode);
+		buttons.OnLevelClick(level);
+		Engine.Frame();
+		if (Engine.currentScene != GameConstants.Scenes.GAMEPLAY)
+			return false;
+		Console.WriteLine("Episode " + episode + " level " + level);
+		return true;
+	}
+
+	static void Play()
+	{
+		float nextStatus = Time.time + STATUS_EVERY;
+		while (Engine.currentScene != GameConstants.Scenes.LEVEL_FINISHED && Time.time < TIME_CAP) {
+			Drive();
+			Engine.Frame();
+			if (Time.time >= nextStatus - 0.001f) {
+				PrintStatus();
+				nextStatus += STATUS_EVERY;
+			}
+		}
+		if (Engine.currentScene != GameConstants.Scenes.LEVEL_FINISHED) {
+			Console.WriteLine("Stopped at the cap of " + TIME_CAP + " s of simulated time.");
+			return;
+		}
+		PrintStatus();
+		Engine.Frame();	// the level finished screen's Start fills its texts
+		PrintLevelFinished();
+	}
+
+	static float dragY = 240;
+	/// <summary>Holds a touch and drags the helicopter toward the height of the nearest plane ahead.</summary>
+	static void Drive()
+	{
+		float target = 240;
+		float nearest = float.MaxValue;
+		Vector3 me = GameConstants.gPlayer != null ? GameConstants.gPlayer.transform.position : Vector3.zero;
+		foreach (EnemyPlanes plane in GameObject.FindObjectsOfType<EnemyPlanes>()) {
+			Vector3 p = plane.transform.position;
+			if (p.x > me.x + 40 && p.x < nearest) { nearest = p.x; target = p.y; }
+		}
+		foreach (Bullet shot in GameObject.FindObjectsOfType<Bullet>()) {
+			Vector3 d = shot.transform.position - me;
+			if (shot.gameObject.layer != GameConstants.GameLayers.BULLET && Math.Abs(d.x) < 160 && Math.Abs(d.y) < 36)
+				target = me.y + (d.y > 0 ? -80 : 80);
+		}
+		float step = 300 * Engine.step;
+		dragY += Math.Max(-step, Math.Min(step, target - me.y));
+		Engine.SetMouse(new Vector3(100, dragY, 0), true);
+	}
+
+	static void PrintStatus()
+	{
+		Helicopter p = GameConstants.gPlayer;
+		float shield = GameConstants.isShield ? GameConstants.gShield.getHealthCurrent() : 0;
+		Console.WriteLine(string.Format("[{0,5:0.0} s] score {1,5}  coins {2,4}  health {3,4}  shield {4,4}",
+			Time.time, p.getScore(), p.getCoins(), p.getHealthCurrent(), shield));
+	}
+
+	static void PrintLevelFinished()
+	{
+		LevelFinishedScript screen = GameScenes.levelFinished;
+		Console.WriteLine("---- " + (screen.LevelCompletionHeading.activeSelf ? screen.LevelCompletionHeading : screen.LevelfailedHeading).GetComponent<Text>().text + " ----");
+		Console.WriteLine("Score: " + screen.scoreValue.text);
+		Console.WriteLine("Cash: " + screen.cashValue.text);
+		if (screen.HeliPoints.activeSelf)
+			Console.WriteLine("Helipoints: " + screen.HeliPointsValue.text);
+		if (screen.nextLevelbutton.activeSelf)
+			Console.WriteLine("[Next Level]");
+		Console.WriteLine("Cash in hand: " + GameConstants.GameStat.CASH_IN_HAND + "  helipoints in hand: " + GameConstants.GameStat.HELIPOINTS_IN_HAND);
+	}
+}

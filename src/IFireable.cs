@@ -1,0 +1,5 @@
+/// <summary>
+/// Marks enemies that fire; nothing is called through it.
+/// </summary>
+public interface IFireable {
+}
