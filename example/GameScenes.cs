@@ -40,7 +40,7 @@ public static class GameScenes
 				Physics.IgnoreLayerCollision(shot, enemy, false);
 			Physics.IgnoreLayerCollision(shot, EDGE, false);
 		}
-		foreach (int hit in new[] { L.ENEMY_BULLET, L.TANK_MISSILE, L.BONUS }) {
+		foreach (int hit in new[] { L.ENEMY_BULLET, L.TANK_MISSILE, L.BONUS, L.ENEMY_PLANES, L.SOLDIER }) {
 			Physics.IgnoreLayerCollision(hit, L.HELICPTER, false);
 			Physics.IgnoreLayerCollision(hit, EDGE, false);
 		}
@@ -249,7 +249,7 @@ public static class GameScenes
 
 		touch = go.AddComponent<TouchControl>();
 		touch.screenSizeDefault = new Vector2(640, 480);
-		touch.minXY = new Vector2(40, 40);
+		touch.minXY = new Vector2(40, 20);
 		touch.maxXY = new Vector2(600, 440);
 	}
 

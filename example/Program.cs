@@ -37,7 +37,7 @@ public static class Program
 	}
 
 	/// <summary>Sets up survival as LevelFinishedScript's Play Again does, and loads the gameplay scene.</summary>
-	static void StartSurvival()
+	public static void StartSurvival()
 	{
 		Util.PATTERN_IDX = 0;
 		EnemyAirPoolzList.ClearInstance();
@@ -53,7 +53,7 @@ public static class Program
 
 	/// <summary>Clicks the level's button on a level screen refreshed for the episode; a locked level
 	/// loads nothing.</summary>
-	static bool ChooseLevel(int episode, int level)
+	public static bool ChooseLevel(int episode, int level)
 	{
 		var screen = new GameObject("LevelScreen");
 		var buttons = screen.AddComponent<LevelButtonsInitializer>();
@@ -93,25 +93,29 @@ public static class Program
 		PrintLevelFinished();
 	}
 
-	static float dragY = 240;
-	/// <summary>Holds a touch and drags the helicopter toward the height of the nearest plane ahead.</summary>
+	static float touchY = 240;
+
+	/// <summary>A thumb on the screen: drags the helicopter toward the height of the nearest plane ahead
+	/// and away from an enemy shot about to hit it.</summary>
 	static void Drive()
 	{
-		float target = 240;
-		float nearest = float.MaxValue;
-		Vector3 me = GameConstants.gPlayer != null ? GameConstants.gPlayer.transform.position : Vector3.zero;
+		Vector3 me = GameConstants.gPlayer.transform.position;
+		float target = 240, nearest = float.MaxValue;
 		foreach (EnemyPlanes plane in GameObject.FindObjectsOfType<EnemyPlanes>()) {
 			Vector3 p = plane.transform.position;
-			if (p.x > me.x + 40 && p.x < nearest) { nearest = p.x; target = p.y; }
+			if (p.x > me.x + 40 && p.x < nearest) {
+				nearest = p.x;
+				target = p.y;
+			}
 		}
 		foreach (Bullet shot in GameObject.FindObjectsOfType<Bullet>()) {
 			Vector3 d = shot.transform.position - me;
-			if (shot.gameObject.layer != GameConstants.GameLayers.BULLET && Math.Abs(d.x) < 160 && Math.Abs(d.y) < 36)
+			bool enemyShot = shot.gameObject.layer == GameConstants.GameLayers.ENEMY_BULLET || shot.gameObject.layer == GameConstants.GameLayers.TANK_MISSILE;
+			if (enemyShot && Math.Abs(d.x) < 160 && Math.Abs(d.y) < 36)
 				target = me.y + (d.y > 0 ? -80 : 80);
 		}
-		float step = 300 * Engine.step;
-		dragY += Math.Max(-step, Math.Min(step, target - me.y));
-		Engine.SetMouse(new Vector3(100, dragY, 0), true);
+		touchY += Math.Clamp(target - me.y, -10f, 10f);
+		Engine.SetMouse(new Vector3(100, touchY, 0), true);
 	}
 
 	static void PrintStatus()

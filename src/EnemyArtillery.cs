@@ -220,7 +220,6 @@ public class EnemyArtillery : EnemyEarth
 		// The active check stops a second hit in the same frame from scoring twice.
 		if (this.healthCurrentLocal <= 0 && this.gameObject.activeSelf) {
 			this.setVisible (false);
-			this.destoryAnimate();
 			GameConstants.gPlayer.setScore (20);
 		} else {
 			this.hitAnimate ();

@@ -148,6 +148,9 @@ public class Helicopter : ApachePlayer
 			if(!isGameOver)
 			{
 				isGameOver = true;
+				// Deactivating stops SurvivalLogs before its loop ends, so survival's end is reported here.
+				if(GameConstants.CURRENT_GAME_MODE == GameConstants.SURVIVAL_MODE)
+					GAController.ReportEvent(GAController.SurvivalEnd);
 				gameObject.SetActive(false);			
 				// The object is already inactive, so a LeanTween delayed call (not a coroutine on
 				// this object) reports game over one second later.
