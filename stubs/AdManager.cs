@@ -5,6 +5,6 @@ public static class AdManager
 {
 	public static void ShowMopub()
 	{
-		Debug.Log("AdManager.ShowMopub: interstitial shown");
+		Debug.Log("AdManager.ShowMopub: no ad is shown here");
 	}
 }

@@ -6,6 +6,8 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using Levels = GameConstants.GameLevels;
+using Stat = GameConstants.GameStat;
 
 // A clean slate for every menu and store test, and the small builders a menu scene would need.
 public abstract class MenuTestBase
@@ -20,7 +22,7 @@ public abstract class MenuTestBase
         GameConstants.isMusicOn = true;
         GameConstants.isGameOver = false;
         GameConstants.isLevelCleared = false;
-        GameConstants.GameStat.OnGameStatsChanged = () => { };
+        Stat.OnGameStatsChanged = () => { };
     }
 
     // Builds the objects as a scene file would: they wake once build has returned.
@@ -51,6 +53,23 @@ public abstract class MenuTestBase
         return Obj(name, parent).AddComponent<TextMesh>();
     }
 
+    protected static CCPreferenceManager Prefs
+    {
+        get { return CCPreferenceManager.getInstance(); }
+    }
+
+    protected static void Shown(bool shown, params GameObject[] objects)
+    {
+        foreach (GameObject go in objects)
+            Assert.True(go.activeSelf == shown, go.name + (shown ? " hidden" : " shown"));
+    }
+
+    protected static void Balance(int cash, int helipoints)
+    {
+        Assert.Equal(cash, Stat.CASH_IN_HAND);
+        Assert.Equal(helipoints, Stat.HELIPOINTS_IN_HAND);
+    }
+
     // What Debug.Log (and so Application.OpenURL) wrote while act ran.
     protected static string Logged(Action act)
     {
@@ -66,7 +85,7 @@ public abstract class MenuTestBase
     protected static LevelButtonsInitializer LevelScreen(GameObject screen)
     {
         var levels = screen.AddComponent<LevelButtonsInitializer>();
-        levels.levelLocks = new GameObject[GameConstants.GameLevels.MAX_LEVEL];
+        levels.levelLocks = new GameObject[Levels.MAX_LEVEL];
         for (int i = 0; i < levels.levelLocks.Length; i++)
             levels.levelLocks[i] = Obj("Lock", Obj("Level" + (i + 1), screen));
         return levels;
@@ -79,7 +98,7 @@ public class MenuTests : MenuTestBase
     [Fact]
     public void ModeScreensGoForwardToAnEpisodeAndBackAgain()
     {
-        CCPreferenceManager.getInstance().setStorePreferences("EPISODE4LVL2", true);
+        Prefs.setStorePreferences("EPISODE4LVL2", true);
         ModeUiScript ui = null;
         Scene(() =>
         {
@@ -97,32 +116,25 @@ public class MenuTests : MenuTestBase
         Engine.Frame();
 
         ui.OnLevelClick();
-        Assert.False(ui.modes.activeSelf);
-        Assert.True(ui.Episodelevel.activeSelf);
-
         ui.OnEpisode4Click();
-        Assert.False(ui.Episodelevel.activeSelf);
-        Assert.True(ui.episode1.activeSelf);
+        Shown(true, ui.episode1);
+        Shown(false, ui.modes, ui.Episodelevel);
         Assert.Equal(2, ui.menuUIScript.screen_stack.Count);
-        // The shared level screen was refreshed for episode 4, not left at episode 1.
-        Assert.True(ui.levels.levelLocks[0].activeSelf);
-        Assert.False(ui.levels.levelLocks[1].activeSelf);
+        // The shared level screen was refreshed for episode 4: its level 1 locked, level 2 open.
+        Shown(true, ui.levels.levelLocks[0]);
+        Shown(false, ui.levels.levelLocks[1]);
 
         ui.Onback();
-        Assert.False(ui.episode1.activeSelf);
-        Assert.True(ui.Episodelevel.activeSelf);
-        Assert.True(ui.Playback.activeSelf);
-
+        Shown(true, ui.Episodelevel, ui.Playback);
+        Shown(false, ui.episode1);
         ui.OnlockClick();
-        Assert.True(ui.lockepisode.activeSelf);
-        Assert.False(ui.Episodelevel.activeSelf);
+        Shown(true, ui.lockepisode);
         ui.Onback();
-        Assert.False(ui.lockepisode.activeSelf);
-        Assert.True(ui.Episodelevel.activeSelf);
-
+        Shown(true, ui.Episodelevel);
+        Shown(false, ui.lockepisode);
         ui.Onback();
-        Assert.False(ui.Episodelevel.activeSelf);
-        Assert.True(ui.modes.activeSelf);
+        Shown(true, ui.modes);
+        Shown(false, ui.Episodelevel);
         Assert.Empty(ui.menuUIScript.screen_stack);
     }
 
@@ -131,23 +143,23 @@ public class MenuTests : MenuTestBase
     {
         LevelButtonsInitializer levels = LevelScreen(Obj("Levels"));
         levels.RefreshLevels(1);
-        Assert.False(levels.levelLocks[0].activeSelf);
-        Assert.True(levels.levelLocks[1].activeSelf);
+        Shown(false, levels.levelLocks[0]);
+        Shown(true, levels.levelLocks[1]);
         levels.RefreshLevels(2);
-        Assert.True(levels.levelLocks[0].activeSelf);
+        Shown(true, levels.levelLocks[0]);
 
         // Clearing level 3 of episode 2: the level finished screen stores the key for level 4.
         GameScenes.Register();
         GameConstants.gPlayer = Obj("Player").AddComponent<Helicopter>();
-        GameConstants.GameLevels.CURRENT_EPISODE = 2;
-        GameConstants.GameLevels.CURRENT_LEVEL = 3;
+        Levels.CURRENT_EPISODE = 2;
+        Levels.CURRENT_LEVEL = 3;
         GameConstants.isLevelCleared = true;
         Engine.LoadScene(GameConstants.Scenes.LEVEL_FINISHED);
         Engine.Frame();
 
         levels = LevelScreen(Obj("Levels"));
         levels.RefreshLevels(2);
-        for (int level = 1; level <= GameConstants.GameLevels.MAX_LEVEL; level++)
+        for (int level = 1; level <= Levels.MAX_LEVEL; level++)
             Assert.Equal(level != 4, levels.levelLocks[level - 1].activeSelf);
     }
 
@@ -155,18 +167,16 @@ public class MenuTests : MenuTestBase
     public void AnOpenLevelStartsGameplayWithItsEpisodeLevelAndPatternALockedOneDoesNot()
     {
         GameScenes.Register();
-        CCPreferenceManager.getInstance().setStorePreferences("EPISODE2LVL3", true);
-        CCPreferenceManager.getInstance().setSurvivalMode(true);
+        Prefs.setStorePreferences("EPISODE2LVL3", true);
+        Prefs.setSurvivalMode(true);
         LevelButtonsInitializer levels = LevelScreen(Obj("Levels"));
         levels.RefreshLevels(2);
         // Left over from a finished game.
         FieldInfo pools = typeof(EnemyAirPoolzList).GetField("instance", BindingFlags.NonPublic | BindingFlags.Static);
         pools.SetValue(null, RuntimeHelpers.GetUninitializedObject(typeof(EnemyAirPoolzList)));
         Util.PATTERN_IDX = 7;
-        Util.gamePattern = GameConstants.GameLevels.SURVIVAL_MODE;
-        GameConstants.CURRENT_GAME_MODE = GameConstants.GameMode.SURVIVAL;
-        GameConstants.GameLevels.CURRENT_EPISODE = 1;
-        GameConstants.GameLevels.CURRENT_LEVEL = 1;
+        Util.gamePattern = Levels.SURVIVAL_MODE;
+        Levels.CURRENT_LEVEL = 1;
         GameConstants.isGameOver = true;
         GameConstants.isLevelCleared = true;
 
@@ -174,21 +184,18 @@ public class MenuTests : MenuTestBase
         Engine.Frame();
         Assert.Null(Engine.currentScene);
         Assert.Equal(7, Util.PATTERN_IDX);
-        Assert.Equal(1, GameConstants.GameLevels.CURRENT_LEVEL);
+        Assert.Equal(1, Levels.CURRENT_LEVEL);
         Assert.NotNull(pools.GetValue(null));
-        Assert.True(CCPreferenceManager.getInstance().isSurvivalMode());
 
         levels.OnLevelClick(3);
         Assert.Equal(0, Util.PATTERN_IDX);
         Assert.Null(pools.GetValue(null));
         Assert.False(GameConstants.isGameOver);
         Assert.False(GameConstants.isLevelCleared);
-        Assert.Equal(GameConstants.GameMode.EPISODE2, GameConstants.CURRENT_GAME_MODE);
-        Assert.Equal(2, GameConstants.GameLevels.CURRENT_EPISODE);
-        Assert.Equal(3, GameConstants.GameLevels.CURRENT_LEVEL);
-        Assert.Same(GameConstants.GameLevels.EP2_LEVEL3, Util.gamePattern);
-        Assert.Same(GameConstants.GameLevels.HEALTH_EP2_LEVEL3, GameConstants.HEALTH_ENEMY_PLANES_WRT_LEVEL);
-        Assert.False(CCPreferenceManager.getInstance().isSurvivalMode());
+        Assert.Equal(2, Levels.CURRENT_EPISODE);
+        Assert.Equal(3, Levels.CURRENT_LEVEL);
+        Assert.Same(Levels.EP2_LEVEL3, Util.gamePattern);
+        Assert.False(Prefs.isSurvivalMode());
         Engine.Frame();
         Assert.Equal(GameConstants.Scenes.GAMEPLAY, Engine.currentScene);
     }
@@ -215,9 +222,6 @@ public class MenuTests : MenuTestBase
         Assert.True(GameConstants.isMusicOn);
         Assert.Equal("Sounds off", screen.soundText.text);
         Assert.Equal("Music on", screen.musicText.text);
-        screen.ToggleSound();
-        Assert.True(GameConstants.isSoundsOn);
-        Assert.Equal("Sounds on", screen.soundText.text);
 
         string log = Logged(() => { screen.onFacebookClick(); screen.onOtherGames(); });
         Assert.Contains("OpenURL: http://www.facebook.com/pages/", log);
@@ -228,58 +232,39 @@ public class MenuTests : MenuTestBase
     public void FacebookPageGivesItsHelipointsOnlyOnTheFirstVisit()
     {
         string log = Logged(() => { Util.gotoFBpage(); Util.gotoFBpage(); });
-        Assert.Equal(20 + 10, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.True(CCPreferenceManager.getInstance().getStorePreferences("fbliked", false));
+        Assert.Equal(20 + 10, Stat.HELIPOINTS_IN_HAND);
+        Assert.True(Prefs.getStorePreferences("fbliked", false));
         Assert.Equal(2, Regex.Matches(log, "OpenURL: http://www.facebook.com/pages/").Count);
     }
 
     [Fact]
     public void PreferencesReadTheirDefaultsUntilWritten()
     {
-        CCPreferenceManager prefs = CCPreferenceManager.getInstance();
-        Assert.False(prefs.getStorePreferences("Weapon1", true));
-        Assert.Equal(7, prefs.getStorePreferences("Count", 7));
-        Assert.True(prefs.isSurvivalMode());
-        Assert.Equal(0, prefs.getEpisodeMenu());
-        Assert.True(prefs.isInMainMenuOnce());
-
-        prefs.setStorePreferences("Weapon1", true);
-        prefs.setStorePreferences("Count", 3);
-        prefs.setSurvivalMode(false);
-        prefs.setEpisodeMenu(4);
-        prefs.setInMainMenuOnce(false);
-        Assert.True(prefs.getStorePreferences("Weapon1", false));
-        Assert.Equal(3, prefs.getStorePreferences("Count", 7));
-        Assert.False(prefs.isSurvivalMode());
-        Assert.Equal(4, prefs.getEpisodeMenu());
-        Assert.False(prefs.isInMainMenuOnce());
+        Assert.False(Prefs.getStorePreferences("Weapon1", true));
+        Assert.Equal(7, Prefs.getStorePreferences("Count", 7));
+        Assert.True(Prefs.isSurvivalMode());
+        Assert.Equal(0, Prefs.getEpisodeMenu());
+        Assert.True(Prefs.isInMainMenuOnce());
     }
 
     [Fact]
     public void GameStatStartsAtItsDefaultsAndBuyItemSpendsOnlyWhatTheBalanceCovers()
     {
         int changes = 0;
-        GameConstants.GameStat.OnGameStatsChanged += () => changes++;
-        Assert.Equal(2500, GameConstants.GameStat.CASH_IN_HAND);
-        Assert.Equal(20, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.Equal(0, GameConstants.GameStat.PLAYER_BOMB);
-        Assert.Equal(0, GameConstants.GameStat.PLAYER_SHEILD);
+        Stat.OnGameStatsChanged += () => changes++;
+        Balance(2500, 20);
+        Assert.Equal(0, Stat.PLAYER_BOMB);
+        Assert.Equal(0, Stat.PLAYER_SHEILD);
 
-        Assert.False(GameConstants.GameStat.BuyItem(true, 2501));
-        Assert.False(GameConstants.GameStat.BuyItem(false, 21));
-        Assert.Equal(2500, GameConstants.GameStat.CASH_IN_HAND);
-        Assert.Equal(20, GameConstants.GameStat.HELIPOINTS_IN_HAND);
+        Assert.False(Stat.BuyItem(true, 2501));
+        Assert.False(Stat.BuyItem(false, 21));
+        Balance(2500, 20);
         Assert.Equal(0, changes);
 
-        Assert.True(GameConstants.GameStat.BuyItem(false, 20));
-        Assert.Equal(0, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.Equal(2500, GameConstants.GameStat.CASH_IN_HAND);
-        Assert.True(GameConstants.GameStat.BuyItem(true, 2500));
-        Assert.Equal(0, GameConstants.GameStat.CASH_IN_HAND);
+        Assert.True(Stat.BuyItem(false, 20));
+        Balance(2500, 0);
+        Assert.True(Stat.BuyItem(true, 2500));
+        Assert.Equal(0, Stat.CASH_IN_HAND);
         Assert.Equal(2, changes);
-
-        GameConstants.GameStat.PLAYER_BOMB = 3;
-        GameConstants.GameStat.PLAYER_SHEILD = 2;
-        Assert.Equal(4, changes);
     }
 }

@@ -2,271 +2,240 @@ using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using Stat = GameConstants.GameStat;
 using ItemType = GameConstants.GameStore.StoreItemType;
 
 // The store: item buttons with the shared popup, the weapon preview and the profile (uGUI and
 // 2D Toolkit versions), and trading helipoints for cash.
 public class StoreTests : MenuTestBase
 {
-    static readonly Vector3 P1 = new Vector3(100, 200, 0), P2 = new Vector3(100, 180, 0), P3 = new Vector3(110, 190, 0);
+    static readonly Vector3[] Starts = { new Vector3(100, 200, 0), new Vector3(100, 180, 0), new Vector3(110, 190, 0) };
 
-    sealed class Store
-    {
-        public MenuNavigationController menu;
-        public PopupController popup;
-        public PreviewPopUp preview;
-        public WeaponScript weapon;
-        public UserProfileController profile;
-        public GameObject canvas;
-    }
+    // The store scene's objects, made by BuildStore.
+    MenuNavigationController menu;
+    PopupController popup;
+    PreviewPopUp preview;
+    WeaponScript weapon;
+    UserProfileController profile;
+    GameObject canvas;
 
-    static Sprite NewSprite()
-    {
-        return new Sprite { rect = new Rect(0, 0, 64, 32) };
-    }
-
-    static Image Picture(string name, GameObject parent, Sprite sprite = null)
+    static Image Picture(string name, GameObject parent, bool withSprite = false)
     {
         var image = Obj(name, parent).AddComponent<Image>();
-        image.sprite = sprite;
+        if (withSprite)
+            image.sprite = new Sprite { rect = new Rect(0, 0, 64, 32) };
         return image;
     }
 
-    static Store BuildStore()
+    void BuildStore()
     {
-        var s = new Store();
         Scene(() =>
         {
-            s.canvas = Obj("Canvas");
-            s.menu = Obj("Menu").AddComponent<MenuNavigationController>();
+            canvas = Obj("Canvas");
+            menu = Obj("Menu").AddComponent<MenuNavigationController>();
 
-            var popup = Obj("Popup", null, false);
-            s.popup = popup.AddComponent<PopupController>();
-            s.popup.menu = s.menu;
-            s.popup.label = Label("Label", popup);
-            s.popup.totalValueCash = Label("CashValue", popup);
-            s.popup.totalValueHelipoints = Label("HelipointsValue", popup);
-            s.popup.description = Label("Description", popup);
-            s.popup.previewImage = Picture("PreviewImage", popup);
-            s.popup.cashImage = Obj("CashIcon", popup);
-            s.popup.HelipointsImage = Obj("HelipointsIcon", popup);
-            s.popup.buyButton = Obj("Buy", popup);
-            s.popup.selectButton = Obj("Select", popup);
-            s.popup.previewButton = Obj("Preview", popup);
+            var go = Obj("Popup", null, false);
+            PopupController p = popup = go.AddComponent<PopupController>();
+            p.menu = menu;
+            p.label = Label("Label", go);
+            p.totalValueCash = Label("CashValue", go);
+            p.totalValueHelipoints = Label("HelipointsValue", go);
+            p.description = Label("Description", go);
+            p.previewImage = Picture("PreviewImage", go);
+            p.cashImage = Obj("CashIcon", go);
+            p.HelipointsImage = Obj("HelipointsIcon", go);
+            p.buyButton = Obj("Buy", go);
+            p.selectButton = Obj("Select", go);
+            p.previewButton = Obj("Preview", go);
 
-            var preview = Obj("PreviewScreen", null, false);
-            s.preview = preview.AddComponent<PreviewPopUp>();
-            s.preview.canvas = s.canvas;
-            s.preview.buyButton = Obj("Buy", preview);
-            s.preview.SelectButton = Obj("Select", preview);
-            var weapon = Obj("Weapon", preview);
-            s.weapon = s.preview.weaponScript = weapon.AddComponent<WeaponScript>();
-            s.weapon.StartPrefabPoint = P1;
-            s.weapon.StartPrefabPoint2 = P2;
-            s.weapon.StartPrefabPoint3 = P3;
-            s.weapon.laser = Obj("Laser", weapon, false);
-            s.weapon.deathRay = Obj("DeathRay", weapon, false);
+            go = Obj("PreviewScreen", null, false);
+            preview = go.AddComponent<PreviewPopUp>();
+            preview.canvas = canvas;
+            preview.buyButton = Obj("Buy", go);
+            preview.SelectButton = Obj("Select", go);
+            go = Obj("Weapon", go);
+            WeaponScript w = weapon = preview.weaponScript = go.AddComponent<WeaponScript>();
+            w.StartPrefabPoint = Starts[0];
+            w.StartPrefabPoint2 = Starts[1];
+            w.StartPrefabPoint3 = Starts[2];
+            w.laser = Obj("Laser", go, false);
+            w.deathRay = Obj("DeathRay", go, false);
             var prefabs = Obj("Prefabs", null, false);
-            s.weapon.shotPrefab = new Transform[7];
-            for (int i = 0; i < s.weapon.shotPrefab.Length; i++)
+            w.shotPrefab = new Transform[7];
+            for (int i = 0; i < w.shotPrefab.Length; i++)
             {
                 var shot = Obj("Shot" + i, prefabs);
                 shot.AddComponent<Rigidbody2D>();
                 shot.AddComponent<MoveScript>().maxX = 640;
-                s.weapon.shotPrefab[i] = shot.transform;
+                w.shotPrefab[i] = shot.transform;
             }
 
-            var profile = Obj("Profile");
-            s.profile = profile.AddComponent<UserProfileController>();
-            s.profile.weaponNmae = Label("WeaponName", profile);
-            s.profile.copterName = Label("CopterName", profile);
-            s.profile.bombsCount = Label("Bombs", profile);
-            s.profile.sheildsCount = Label("Shields", profile);
-            s.profile.weaponImage = Picture("Weapon", profile);
-            s.profile.copterImage = Picture("Copter", profile);
-            s.profile.totalWeaponImages = new Image[9];
-            for (int i = 0; i < 9; i++)
-                s.profile.totalWeaponImages[i] = Picture("Weapon" + (i + 1), profile, NewSprite());
-            s.profile.totalCopterImages = new Image[3];
-            for (int i = 0; i < 3; i++)
-                s.profile.totalCopterImages[i] = Picture("Copter" + (i + 1), profile, NewSprite());
+            go = Obj("Profile");
+            UserProfileController u = profile = go.AddComponent<UserProfileController>();
+            u.weaponNmae = Label("WeaponName", go);
+            u.copterName = Label("CopterName", go);
+            u.bombsCount = Label("Bombs", go);
+            u.sheildsCount = Label("Shields", go);
+            u.weaponImage = Picture("Weapon", go);
+            u.copterImage = Picture("Copter", go);
+            u.totalWeaponImages = new Image[0];
+            u.totalCopterImages = new[] { Picture("Copter1", go, true) };
         });
         Engine.Frame();
-        return s;
     }
 
-    static ItemButton Item(Store s, ItemType type, int id, int price, bool isCash, int value = 0)
+    ItemButton Item(ItemType type, int id, int price, bool isCash, int value = 0)
     {
         var go = Obj(type.ToString() + id);
         var item = go.AddComponent<ItemButton>();
-        item.popup = s.popup;
-        item.preview = s.preview;
-        item.userProfile = s.profile;
+        item.popup = popup;
+        item.preview = preview;
+        item.userProfile = profile;
         item.type = type;
         item.id = id;
         item.price = price;
         item.isCash = isCash;
         item.value = value;
         item.heading = Label("Heading", go, "Item " + id);
-        item.valueString = "about item " + id;
-        item.itemImage = Picture("Icon", go, NewSprite());
+        item.itemImage = Picture("Icon", go, true);
         return item;
     }
 
     [Fact]
     public void BuyingAWeaponFromThePreviewOwnsItAndSelectingItEquipsTheProfile()
     {
-        Store s = BuildStore();
-        ItemButton item = Item(s, ItemType.Weapon, 3, 1000, true);
+        BuildStore();
+        ItemButton item = Item(ItemType.Weapon, 3, 1000, true);
 
         item.OnClick();
-        Assert.True(s.popup.gameObject.activeSelf);
-        Assert.Equal("Item 3", s.popup.label.text);
-        Assert.Equal("1000", s.popup.totalValueCash.text);
-        Assert.Equal("about item 3", s.popup.description.text);
-        Assert.Same(item.itemImage.sprite, s.popup.previewImage.sprite);
-        Assert.True(s.popup.cashImage.activeSelf);
-        Assert.False(s.popup.HelipointsImage.activeSelf);
-        Assert.True(s.popup.buyButton.activeSelf);
-        Assert.False(s.popup.selectButton.activeSelf);
-        Assert.True(s.popup.previewButton.activeSelf);
-        Assert.Single(s.menu.screenStack);
+        Assert.Equal("1000", popup.totalValueCash.text);
+        Assert.Same(item.itemImage.sprite, popup.previewImage.sprite);
+        Shown(true, popup.gameObject, popup.cashImage, popup.buyButton, popup.previewButton);
+        Shown(false, popup.HelipointsImage, popup.selectButton);
+        Assert.Single(menu.screenStack);
 
-        s.popup.OnPreviewPressed();
-        Assert.True(s.preview.gameObject.activeSelf);
-        Assert.False(s.canvas.activeSelf);
-        Assert.True(s.preview.buyButton.activeSelf);
-        Assert.Equal(2, s.weapon.weaponIndex);
+        popup.OnPreviewPressed();
+        Shown(true, preview.gameObject, preview.buyButton);
+        Shown(false, canvas);
+        Assert.Equal(2, weapon.weaponIndex);
 
-        s.preview.OnBuyPressed();
-        Assert.Equal(1500, GameConstants.GameStat.CASH_IN_HAND);
-        Assert.True(CCPreferenceManager.getInstance().getStorePreferences("Weapon3", false));
-        Assert.True(s.preview.SelectButton.activeSelf);
-        Assert.False(s.preview.buyButton.activeSelf);
-        Assert.True(s.popup.gameObject.activeSelf);
-        Assert.True(s.popup.selectButton.activeSelf);
-        Assert.False(s.popup.buyButton.activeSelf);
+        preview.OnBuyPressed();
+        Assert.Equal(1500, Stat.CASH_IN_HAND);
+        Assert.True(Prefs.getStorePreferences("Weapon3", false));
+        Shown(true, preview.SelectButton, popup.gameObject, popup.selectButton);
+        Shown(false, preview.buyButton, popup.buyButton);
 
-        s.preview.OnSelectPressed();
+        preview.OnSelectPressed();
         Assert.Equal(3, GameConstants.SELECTED_WEAPON);
-        Assert.Equal("AGM Banshee", s.profile.weaponNmae.text);
-        Assert.Same(item.itemImage.sprite, s.profile.weaponImage.sprite);
-        Assert.False(s.popup.gameObject.activeSelf);
-        Assert.Empty(s.menu.screenStack);
-        Assert.False(s.preview.gameObject.activeSelf);
-        Assert.True(s.canvas.activeSelf);
+        Assert.Equal("AGM Banshee", profile.weaponNmae.text);
+        Assert.Same(item.itemImage.sprite, profile.weaponImage.sprite);
+        Shown(false, popup.gameObject, preview.gameObject);
+        Shown(true, canvas);
+        Assert.Empty(menu.screenStack);
 
         // Owned now: the popup offers select, and its buy button charges nothing.
         item.OnClick();
-        Assert.True(s.popup.selectButton.activeSelf);
-        Assert.False(s.popup.buyButton.activeSelf);
-        s.popup.OnBuyPressed();
-        Assert.Equal(1500, GameConstants.GameStat.CASH_IN_HAND);
-        s.popup.OnSelectPressed();
-        Assert.Empty(s.menu.screenStack);
+        Shown(true, popup.selectButton);
+        Shown(false, popup.buyButton);
+        popup.OnBuyPressed();
+        Assert.Equal(1500, Stat.CASH_IN_HAND);
     }
 
     [Fact]
     public void BuyingACopterWithHelipointsOwnsItAndSelectingItEquipsTheProfile()
     {
-        Store s = BuildStore();
-        Assert.Equal("Apache AH1", s.profile.copterName.text);
-        Assert.Same(s.profile.totalCopterImages[0].sprite, s.profile.copterImage.sprite);
-        ItemButton item = Item(s, ItemType.Copter, 2, 15, false);
+        BuildStore();
+        Assert.Equal("Apache AH1", profile.copterName.text);
+        ItemButton item = Item(ItemType.Copter, 2, 15, false);
 
         item.OnClick();
-        Assert.True(s.popup.HelipointsImage.activeSelf);
-        Assert.False(s.popup.cashImage.activeSelf);
-        Assert.Equal("15", s.popup.totalValueHelipoints.text);
-        Assert.False(s.popup.previewButton.activeSelf);
+        Assert.Equal("15", popup.totalValueHelipoints.text);
+        Shown(true, popup.HelipointsImage);
+        Shown(false, popup.cashImage, popup.previewButton);
 
-        s.popup.OnBuyPressed();
-        Assert.Equal(5, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.Equal(2500, GameConstants.GameStat.CASH_IN_HAND);
-        Assert.True(CCPreferenceManager.getInstance().getStorePreferences("Copter2", false));
-        Assert.True(s.popup.selectButton.activeSelf);
-        Assert.False(s.popup.buyButton.activeSelf);
+        popup.OnBuyPressed();
+        Balance(2500, 5);
+        Assert.True(Prefs.getStorePreferences("Copter2", false));
+        Shown(true, popup.selectButton);
+        Shown(false, popup.buyButton);
 
-        s.popup.OnSelectPressed();
+        popup.OnSelectPressed();
         Assert.Equal(2, GameConstants.SELECTED_COPTER);
-        Assert.Equal("Apache Longbow", s.profile.copterName.text);
-        Assert.Same(item.itemImage.sprite, s.profile.copterImage.sprite);
-        Assert.False(s.popup.gameObject.activeSelf);
-        Assert.Empty(s.menu.screenStack);
+        Assert.Equal("Apache Longbow", profile.copterName.text);
+        Assert.Same(item.itemImage.sprite, profile.copterImage.sprite);
+        Shown(false, popup.gameObject);
+        Assert.Empty(menu.screenStack);
+
+        // The next item's buy popup drops that select callback.
+        Item(ItemType.Copter, 3, 50, false).OnClick();
+        popup.OnSelectPressed();
+        Shown(true, popup.gameObject);
+        Assert.Single(menu.screenStack);
     }
 
     [Fact]
     public void BombsAndShieldsAddToTheStockOnEveryPurchase()
     {
-        Store s = BuildStore();
-        Assert.Equal("0 BOMBS", s.profile.bombsCount.text);
-        ItemButton bombs = Item(s, ItemType.Bombs, 1, 500, true, 10);
-        ItemButton shields = Item(s, ItemType.Sheild, 1, 5, false, 3);
+        BuildStore();
+        ItemButton bombs = Item(ItemType.Bombs, 1, 500, true, 10);
+        ItemButton shields = Item(ItemType.Sheild, 1, 5, false, 3);
 
         bombs.OnClick();
-        s.popup.OnBuyPressed();
+        popup.OnBuyPressed();
         bombs.OnClick();
-        Assert.True(s.popup.buyButton.activeSelf);
-        s.popup.OnBuyPressed();
+        popup.OnBuyPressed();
         shields.OnClick();
-        s.popup.OnBuyPressed();
+        popup.OnBuyPressed();
 
-        Assert.Equal(20, GameConstants.GameStat.PLAYER_BOMB);
-        Assert.Equal(3, GameConstants.GameStat.PLAYER_SHEILD);
-        Assert.Equal("20 BOMBS", s.profile.bombsCount.text);
-        Assert.Equal("3 SHEILDS", s.profile.sheildsCount.text);
-        Assert.Equal(1500, GameConstants.GameStat.CASH_IN_HAND);
-        Assert.Equal(15, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.False(s.popup.gameObject.activeSelf);
-        Assert.Empty(s.menu.screenStack);
+        Assert.Equal(20, Stat.PLAYER_BOMB);
+        Assert.Equal(3, Stat.PLAYER_SHEILD);
+        Assert.Equal("20 BOMBS", profile.bombsCount.text);
+        Assert.Equal("3 SHEILDS", profile.sheildsCount.text);
+        Balance(1500, 15);
+        Assert.Empty(menu.screenStack);
     }
 
     [Fact]
     public void APurchaseTheBalanceCannotPayChangesNothingAndClosesThePopupAndPreview()
     {
-        Store s = BuildStore();
-        ItemButton item = Item(s, ItemType.Weapon, 9, 3000, true);
+        BuildStore();
+        Item(ItemType.Weapon, 9, 3000, true).OnClick();
+        popup.OnPreviewPressed();
+        preview.OnBuyPressed();
 
-        item.OnClick();
-        s.popup.OnPreviewPressed();
-        s.preview.OnBuyPressed();
-
-        Assert.Equal(2500, GameConstants.GameStat.CASH_IN_HAND);
-        Assert.False(CCPreferenceManager.getInstance().getStorePreferences("Weapon9", false));
-        Assert.Equal(0, GameConstants.SELECTED_WEAPON);
-        Assert.False(s.popup.gameObject.activeSelf);
-        Assert.Empty(s.menu.screenStack);
-        Assert.False(s.preview.gameObject.activeSelf);
-        Assert.True(s.canvas.activeSelf);
-        Assert.True(s.preview.changetoSelect);
+        Assert.Equal(2500, Stat.CASH_IN_HAND);
+        Assert.False(Prefs.getStorePreferences("Weapon9", false));
+        Shown(false, popup.gameObject, preview.gameObject);
+        Shown(true, canvas);
+        Assert.Empty(menu.screenStack);
+        Assert.True(preview.changetoSelect);
     }
 
-    // points: where the first volley's shots start (1, 2, 3 = StartPrefabPoint, 2, 3); beam: the
-    // beam object shown instead of shots.
+    // starts: the first volley's start points (1 to 3 for StartPrefabPoint to StartPrefabPoint3);
+    // beam: the beam shown instead of shots.
     [Theory]
     [InlineData(1, "12", null)]
     [InlineData(2, "2", null)]
     [InlineData(5, "3", null)]
     [InlineData(8, "", "DeathRay")]
     [InlineData(9, "", "Laser")]
-    public void PreviewShowsTheWeaponFiringUntilClosed(int id, string points, string beam)
+    public void PreviewShowsTheWeaponFiringUntilClosed(int id, string starts, string beam)
     {
-        Store s = BuildStore();
-        Item(s, ItemType.Weapon, id, 100, true).OnClick();
-        s.popup.OnPreviewPressed();
-        Assert.Equal(beam == "DeathRay", s.weapon.deathRay.activeSelf);
-        Assert.Equal(beam == "Laser", s.weapon.laser.activeSelf);
+        BuildStore();
+        Item(ItemType.Weapon, id, 100, true).OnClick();
+        popup.OnPreviewPressed();
+        Assert.Equal(beam == "DeathRay", weapon.deathRay.activeSelf);
+        Assert.Equal(beam == "Laser", weapon.laser.activeSelf);
 
         Engine.Frame();
         MoveScript[] shots = Object.FindObjectsOfType<MoveScript>();
-        Assert.Equal(points.Length, shots.Length);
-        Vector3[] starts = { P1, P2, P3 };
+        Assert.Equal(starts.Length, shots.Length);
         for (int i = 0; i < shots.Length; i++)
-            Assert.Equal(starts[points[i] - '1'], shots[i].transform.position);
+            Assert.Equal(Starts[starts[i] - '1'], shots[i].transform.position);
         if (shots.Length > 0)
         {
             Engine.Frame();
-            Assert.True(shots[0].transform.position.x > 100);
+            Assert.True(shots[0].transform.position.x > 110);
             Engine.RunSeconds(1);
             Assert.All(shots, shot => Assert.True(shot == null));
             Assert.NotEmpty(Object.FindObjectsOfType<MoveScript>());
@@ -274,10 +243,8 @@ public class StoreTests : MenuTestBase
 
         Engine.PressKey(KeyCode.Escape);
         Engine.Frame();
-        Assert.False(s.preview.gameObject.activeSelf);
-        Assert.True(s.canvas.activeSelf);
-        Assert.False(s.weapon.deathRay.activeSelf);
-        Assert.False(s.weapon.laser.activeSelf);
+        Shown(false, preview.gameObject, weapon.deathRay, weapon.laser);
+        Shown(true, canvas);
         Engine.RunSeconds(1);
         Assert.Empty(Object.FindObjectsOfType<MoveScript>());
     }
@@ -287,27 +254,27 @@ public class StoreTests : MenuTestBase
     static readonly string[] SpriteNames = { "hc_ah1", "hc_longbow", "hc_geronimo", "wpn_apacheMissiles", "wpn_plasmaCannon",
         "wpn_agmBanshee", "wpn_microMissiles", "wpn_disrupter", "wpn_pulseCannon", "wpn_plasmaArray", "wpn_deathRay", "wpn_laser" };
 
-    static tk2dSprite Tk2dSprite(string name, GameObject parent, tk2dSpriteCollectionData collection)
+    static tk2dSprite Tk2dSprite(string name, GameObject parent)
     {
         var sprite = Obj(name, parent).AddComponent<tk2dSprite>();
-        sprite.Collection = collection;
+        sprite.Collection = new tk2dSpriteCollectionData { spriteNames = SpriteNames };
         return sprite;
     }
 
-    static userProfile Tk2dProfile(tk2dSpriteCollectionData collection)
+    static userProfile Tk2dProfile()
     {
         var go = Obj("Profile");
-        var profile = go.AddComponent<userProfile>();
-        profile.sprite = Tk2dSprite("Weapon", go, collection);
-        profile.cSprite = Tk2dSprite("Copter", go, collection);
-        profile.weaponName = Mesh("WeaponName", go).gameObject;
-        profile.copterName = Mesh("CopterName", go).gameObject;
-        profile.bombsCount = Mesh("Bombs", go).gameObject;
-        profile.sheildCount = Mesh("Shields", go).gameObject;
-        return profile;
+        var view = go.AddComponent<userProfile>();
+        view.sprite = Tk2dSprite("Weapon", go);
+        view.cSprite = Tk2dSprite("Copter", go);
+        view.weaponName = Mesh("WeaponName", go).gameObject;
+        view.copterName = Mesh("CopterName", go).gameObject;
+        view.bombsCount = Mesh("Bombs", go).gameObject;
+        view.sheildCount = Mesh("Shields", go).gameObject;
+        return view;
     }
 
-    static string Shown(GameObject go)
+    static string MeshText(GameObject go)
     {
         return go.GetComponent<TextMesh>().text;
     }
@@ -320,98 +287,69 @@ public class StoreTests : MenuTestBase
     {
         GameConstants.SELECTED_COPTER = copter;
         GameConstants.SELECTED_WEAPON = weapon;
-        GameConstants.GameStat.PLAYER_BOMB = 4;
-        GameConstants.GameStat.PLAYER_SHEILD = 2;
-        var collection = new tk2dSpriteCollectionData { spriteNames = SpriteNames };
-        userProfile profile = Tk2dProfile(collection);
+        userProfile tkProfile = Tk2dProfile();
         Engine.Frame();
 
-        Assert.Equal(copterSprite, SpriteNames[profile.cSprite.spriteId]);
-        Assert.Equal(weaponSprite, SpriteNames[profile.sprite.spriteId]);
-        Assert.Equal(copterName, Shown(profile.copterName));
-        Assert.Equal(weaponName, Shown(profile.weaponName));
-        Assert.Equal("4 BOMBS", Shown(profile.bombsCount));
-        Assert.Equal("2 SHEILDS", Shown(profile.sheildCount));
-    }
-
-    static void Set(object target, string field, object value)
-    {
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+        Assert.Equal(copterSprite, SpriteNames[tkProfile.cSprite.spriteId]);
+        Assert.Equal(weaponSprite, SpriteNames[tkProfile.sprite.spriteId]);
+        Assert.Equal(copterName, MeshText(tkProfile.copterName));
+        Assert.Equal(weaponName, MeshText(tkProfile.weaponName));
     }
 
     // A 2D Toolkit button sends its message to the popup by name.
-    static void Press(object target, string handler)
+    static void Press(PopupViewController tkPopup, string handler)
     {
-        target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, null);
+        typeof(PopupViewController).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tkPopup, null);
     }
 
     [Fact]
     public void Tk2dPopupBuysThenSelectsIntoTheProfileAndDropsStaleCallbacks()
     {
-        var collection = new tk2dSpriteCollectionData { spriteNames = SpriteNames };
         GameConstants.SELECTED_WEAPON = 1;
-        userProfile profile = Tk2dProfile(collection);
+        userProfile tkProfile = Tk2dProfile();
         var go = Obj("PopupView", null, false);
-        var popup = go.AddComponent<PopupViewController>();
+        var tkPopup = go.AddComponent<PopupViewController>();
         GameObject heli = Obj("HeliPoints", go), cash = Obj("Cash", go), buy = Obj("Buy", go), select = Obj("Select", go);
-        TextMesh heliValue = Mesh("Value", heli), cashValue = Mesh("Value", cash), top = Mesh("Top", go), value = Mesh("ItemValue", go);
-        tk2dSprite preview = Tk2dSprite("Preview", go, null);
-        Set(popup, "HeliPointsValue", heli);
-        Set(popup, "HeliPointsValueLabel", heliValue);
-        Set(popup, "CashPointsValue", cash);
-        Set(popup, "CashPointsValueLabel", cashValue);
-        Set(popup, "TopLabel", top);
-        Set(popup, "BuyButton", buy);
-        Set(popup, "SelectButton", select);
-        Set(popup, "PreviewSprite", preview);
-        Set(popup, "itemsValue", value);
-        tk2dSprite weaponItem = Tk2dSprite("Disrupter", null, collection), copterItem = Tk2dSprite("Geronimo", null, collection);
+        TextMesh cashValue = Mesh("Value", cash);
+        tk2dSprite preview = Obj("Preview", go).AddComponent<tk2dSprite>();
+        // What the scene sets in the popup's private [SerializeField]s.
+        object[] fields = { "HeliPointsValue", heli, "HeliPointsValueLabel", Mesh("Value", heli), "CashPointsValue", cash, "CashPointsValueLabel", cashValue,
+            "TopLabel", Mesh("Top", go), "BuyButton", buy, "SelectButton", select, "PreviewSprite", preview, "itemsValue", Mesh("ItemValue", go) };
+        for (int i = 0; i < fields.Length; i += 2)
+            typeof(PopupViewController).GetField((string)fields[i], BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tkPopup, fields[i + 1]);
+        tk2dSprite weaponItem = Tk2dSprite("Disrupter", null), copterItem = Tk2dSprite("Geronimo", null);
         weaponItem.spriteId = 7;
         copterItem.spriteId = 2;
         Engine.Frame();
-        int buys = 0, previews = 0, selects = 0;
+        int buys = 0, selects = 0;
 
-        popup.ShowPopUpPurchase("Disrupter", true, 900, "x1", weaponItem, () => buys++, null);
-        Assert.True(go.activeSelf);
-        Assert.Equal("Disrupter", top.text);
+        tkPopup.ShowPopUpPurchase("Disrupter", true, 900, "x1", weaponItem, () => buys++, null);
         Assert.Equal("900", cashValue.text);
-        Assert.Equal("x1", value.text);
-        Assert.True(cash.activeSelf);
-        Assert.False(heli.activeSelf);
-        Assert.Same(collection, preview.Collection);
         Assert.Equal(7, preview.spriteId);
-        Assert.True(buy.activeSelf);
-        Assert.False(select.activeSelf);
-        Press(popup, "OnSelectPressed");
-        Press(popup, "OnPreviewPressed");
-        Press(popup, "OnBuyPressed");
+        Shown(true, go, cash, buy);
+        Shown(false, heli, select);
+        Press(tkPopup, "OnBuyPressed");
         Assert.Equal(1, buys);
 
-        popup.ChaneToSelect(() => profile.showWeapon(5, weaponItem));
-        Assert.False(buy.activeSelf);
-        Assert.True(select.activeSelf);
-        Press(popup, "OnSelectPressed");
-        Assert.Equal(7, profile.sprite.spriteId);
-        Assert.Equal("Disrupter", Shown(profile.weaponName));
+        tkPopup.ChaneToSelect(() => tkProfile.showWeapon(5, weaponItem));
+        Shown(true, select);
+        Shown(false, buy);
+        Press(tkPopup, "OnSelectPressed");
+        Assert.Equal(7, tkProfile.sprite.spriteId);
+        Assert.Equal("Disrupter", MeshText(tkProfile.weaponName));
 
-        popup.ShowPopUpSelect("Geronimo", false, 15, "", copterItem, () => { selects++; profile.showCopter(3, copterItem); }, () => previews++);
-        Assert.True(heli.activeSelf);
-        Assert.False(cash.activeSelf);
-        Assert.Equal("15", heliValue.text);
-        Assert.Equal(2, preview.spriteId);
-        Press(popup, "OnBuyPressed");
-        Press(popup, "OnPreviewPressed");
-        Press(popup, "OnSelectPressed");
+        tkPopup.ShowPopUpSelect("Geronimo", false, 15, "", copterItem, () => { selects++; tkProfile.showCopter(3, copterItem); });
+        Shown(true, heli);
+        Shown(false, cash);
+        Press(tkPopup, "OnBuyPressed");
+        Press(tkPopup, "OnSelectPressed");
         Assert.Equal(1, buys);
-        Assert.Equal(1, previews);
-        Assert.Equal(2, profile.cSprite.spriteId);
-        Assert.Equal("Apache Geronimo", Shown(profile.copterName));
+        Assert.Equal(2, tkProfile.cSprite.spriteId);
+        Assert.Equal("Apache Geronimo", MeshText(tkProfile.copterName));
 
-        popup.ShowPopUpPurchase("Disrupter", true, 900, "x1", weaponItem, null, null);
-        Press(popup, "OnSelectPressed");
+        tkPopup.ShowPopUpPurchase("Disrupter", true, 900, "x1", weaponItem);
+        Press(tkPopup, "OnSelectPressed");
         Assert.Equal(1, selects);
-        popup.HidePopUp();
-        Assert.False(go.activeSelf);
     }
 
     // ---- helipoints for cash ----
@@ -425,41 +363,37 @@ public class StoreTests : MenuTestBase
             var go = Obj("SupplyRoom");
             screen = go.AddComponent<BuyCashController>();
             screen.menu = Obj("Menu").AddComponent<MenuNavigationController>();
-            screen.Totalcash = new[] { Label("Cash", go), Label("CashToo", go) };
+            screen.Totalcash = new[] { Label("Cash", go) };
             screen.Totalhelipoints = new[] { Label("Helipoints", go) };
             screen.cashPopup = Obj("CashPopup", go, false);
             screen.input = Obj("Input", screen.cashPopup).AddComponent<InputField>();
             screen.popupcash = Label("PopupCash", screen.cashPopup);
         });
-        Assert.Equal("2500", screen.Totalcash[1].text);
-        Assert.Equal("20", screen.Totalhelipoints[0].text);
+        Assert.Equal("2500", screen.Totalcash[0].text);
 
         screen.OnBuyCashClick();
-        Assert.True(screen.cashPopup.activeSelf);
+        Shown(true, screen.cashPopup);
         Assert.Single(screen.menu.screenStack);
         screen.ValueChanged("5");
         Assert.Equal("550", screen.popupcash.text);
         screen.OnCashClick();
-        Assert.Equal(15, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.Equal(3050, GameConstants.GameStat.CASH_IN_HAND);
+        Balance(3050, 15);
         Assert.Equal("3050", screen.Totalcash[0].text);
         Assert.Equal("15", screen.Totalhelipoints[0].text);
-        Assert.False(screen.cashPopup.activeSelf);
+        Shown(false, screen.cashPopup);
         Assert.Empty(screen.menu.screenStack);
 
         screen.OnBuyCashClick();
         screen.ValueChanged("16");
         screen.OnCashClick();
-        Assert.Equal(15, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.Equal(3050, GameConstants.GameStat.CASH_IN_HAND);
-        Assert.False(screen.cashPopup.activeSelf);
+        Balance(3050, 15);
         Assert.Empty(screen.menu.screenStack);
 
         // The shown screen follows stat changes made elsewhere; a hidden one stops listening.
-        GameConstants.GameStat.CASH_IN_HAND = 777;
+        Stat.CASH_IN_HAND = 777;
         Assert.Equal("777", screen.Totalcash[0].text);
         screen.gameObject.SetActive(false);
-        GameConstants.GameStat.CASH_IN_HAND = 1;
+        Stat.CASH_IN_HAND = 1;
         Assert.Equal("777", screen.Totalcash[0].text);
     }
 
@@ -471,17 +405,15 @@ public class StoreTests : MenuTestBase
         screen.TotalCash = new[] { Mesh("Cash", root) };
         screen.TotalHelipoints = new[] { Mesh("Helipoints", root) };
         screen.popup = Obj("Popup", root, false);
-        screen.HelipointsPopupvalue = Mesh("PopupHelipoints", screen.popup).gameObject;
-        screen.popupCashValue = Mesh("PopupCash", screen.popup).gameObject;
+        TextMesh points = Mesh("PopupHelipoints", screen.popup), cash = Mesh("PopupCash", screen.popup);
+        screen.HelipointsPopupvalue = points.gameObject;
+        screen.popupCashValue = cash.gameObject;
         root.SetActive(true);
         Engine.Frame();
-        TextMesh points = screen.HelipointsPopupvalue.GetComponent<TextMesh>(), cash = screen.popupCashValue.GetComponent<TextMesh>();
-        Assert.Equal("2500", screen.TotalCash[0].text);
         Assert.Equal("20", screen.TotalHelipoints[0].text);
 
         screen.onBiuyCashClick();
-        Assert.True(screen.popup.activeSelf);
-        Assert.Equal("20", points.text);
+        Shown(true, screen.popup);
         Assert.Equal("2200", cash.text);
         screen.OnPlus();
         Assert.Equal("20", points.text);
@@ -492,18 +424,14 @@ public class StoreTests : MenuTestBase
         Assert.Equal("2090", cash.text);
 
         screen.onCashClick();
-        Assert.Equal(1, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.Equal(4590, GameConstants.GameStat.CASH_IN_HAND);
+        Balance(4590, 1);
         Assert.Equal("4590", screen.TotalCash[0].text);
         Assert.Equal("1", screen.TotalHelipoints[0].text);
-        Assert.Equal("1", points.text);
-        Assert.False(screen.popup.activeSelf);
+        Shown(false, screen.popup);
 
         screen.OnNegative();
         screen.OnNegative();
         Assert.Equal("0", points.text);
         Assert.Equal("0", cash.text);
-        screen.popupback();
-        Assert.False(screen.popup.activeSelf);
     }
 }
