@@ -176,6 +176,7 @@ public class StoreTests : MenuTestBase
     [Fact]
     public void BombsAndShieldsAddToTheStockOnEveryPurchase()
     {
+        Stat.PLAYER_SHEILD = 2;
         BuildStore();
         ItemButton bombs = Item(ItemType.Bombs, 1, 500, true, 10);
         ItemButton shields = Item(ItemType.Sheild, 1, 5, false, 3);
@@ -188,9 +189,9 @@ public class StoreTests : MenuTestBase
         popup.OnBuyPressed();
 
         Assert.Equal(20, Stat.PLAYER_BOMB);
-        Assert.Equal(3, Stat.PLAYER_SHEILD);
+        Assert.Equal(5, Stat.PLAYER_SHEILD);
         Assert.Equal("20 BOMBS", profile.bombsCount.text);
-        Assert.Equal("3 SHEILDS", profile.sheildsCount.text);
+        Assert.Equal("5 SHEILDS", profile.sheildsCount.text);
         Balance(1500, 15);
         Assert.Empty(menu.screenStack);
     }
