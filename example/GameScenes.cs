@@ -145,6 +145,14 @@ public static class GameScenes
 		boss.partsLvl5 = BossParts(bossGo.transform, "Lvl5", 2, 150);
 		boss.partsLvl10 = BossParts(bossGo.transform, "Lvl10", 3, 200);
 		boss.partsLvl15 = BossParts(bossGo.transform, "Lvl15", 4, 250);
+		// Its laser, on and off by turns: the helicopter takes a hit from what is tagged Laser.
+		var laser = Make("Laser", bossGo.transform, -270, 0);
+		laser.tag = GameConstants.TAG_LASER;
+		laser.layer = L.ENEMY_BULLET;
+		Art(laser);
+		Box(laser, 440, 6);
+		laser.SetActive(false);
+		bossGo.AddComponent<BossLaserController>().laserObj = laser;
 		bossGo.SetActive(false);
 
 		startGame = Make("StartGame", null, 0, 0).AddComponent<StartGame>();

@@ -313,6 +313,11 @@ public class GameplayTests : SceneTest
         Boss1 boss = GameScenes.boss;
         Assert.True(boss.gameObject.activeSelf);
         Assert.All(boss.partsLvl5, p => Assert.True(p.gameObject.activeSelf));
+        // Its laser comes on after 5 s and hits the helicopter at its height (held fire spares the parts).
+        GameScenes.player.baseCannon.cannon.IsFiring = false;
+        GameScenes.player.transform.position = new Vector3(100, 70, -10);
+        Run(5f);
+        Assert.Equal(90, GameScenes.player.getHealthCurrent());
 
         BossPart first = boss.partsLvl5[0];
         first.DoDamage(100);
