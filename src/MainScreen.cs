@@ -15,7 +15,7 @@ public class MainScreen : MonoBehaviour {
 	}
 
 	public void onFacebookClick(){
-		Application.OpenURL ("http://www.facebook.com/pages/Sample-Page/000000000000000");
+		Util.gotoFBpage();
 	}
 
 	public void onOtherGames(){

@@ -57,9 +57,11 @@ public class userProfile : MonoBehaviour {
 			break;
 		}
 
-		// Name lookups take a 0-based index, so the selected ids must be at least 1.
+		// Name lookups take a 0-based index, so the copter id must be at least 1; weapon 0 is none
+		// and keeps the scene's weapon name.
 		copterName.GetComponent<TextMesh>().text = GameConstants.GameStore.getCopterName(GameConstants.SELECTED_COPTER - 1);
-		weaponName.GetComponent<TextMesh> ().text = GameConstants.GameStore.getWeaponName(GameConstants.SELECTED_WEAPON - 1);
+		if (GameConstants.SELECTED_WEAPON > 0)
+			weaponName.GetComponent<TextMesh> ().text = GameConstants.GameStore.getWeaponName(GameConstants.SELECTED_WEAPON - 1);
         this.showBombs();
         this.showSheilds();
 	}

@@ -201,7 +201,7 @@ public class MenuTests : MenuTestBase
     }
 
     [Fact]
-    public void MainScreenTogglesSoundAndMusicWithTheirLabelsAndLogsItsLinks()
+    public void MainScreenTogglesSoundAndMusicWithTheirLabelsAndLogsOtherGames()
     {
         GameConstants.isMusicOn = false;
         MainScreen screen = null;
@@ -223,15 +223,14 @@ public class MenuTests : MenuTestBase
         Assert.Equal("Sounds off", screen.soundText.text);
         Assert.Equal("Music on", screen.musicText.text);
 
-        string log = Logged(() => { screen.onFacebookClick(); screen.onOtherGames(); });
-        Assert.Contains("OpenURL: http://www.facebook.com/pages/", log);
-        Assert.Contains("OpenURL: market://search?q=", log);
+        Assert.Contains("OpenURL: market://search?q=", Logged(screen.onOtherGames));
     }
 
     [Fact]
     public void FacebookPageGivesItsHelipointsOnlyOnTheFirstVisit()
     {
-        string log = Logged(() => { Util.gotoFBpage(); Util.gotoFBpage(); });
+        MainScreen screen = Obj("MainScreen").AddComponent<MainScreen>();
+        string log = Logged(() => { screen.onFacebookClick(); screen.onFacebookClick(); });
         Assert.Equal(20 + 10, Stat.HELIPOINTS_IN_HAND);
         Assert.True(Prefs.getStorePreferences("fbliked", false));
         Assert.Equal(2, Regex.Matches(log, "OpenURL: http://www.facebook.com/pages/").Count);

@@ -284,12 +284,19 @@ public class StoreTests : MenuTestBase
     [InlineData(1, 1, "hc_ah1", "wpn_apacheMissiles", "Apache AH1", "Apache Missiles")]
     [InlineData(2, 8, "hc_longbow", "wpn_deathRay", "Apache Longbow", "Death Ray")]
     [InlineData(3, 9, "hc_geronimo", "wpn_laser", "Apache Geronimo", "Laser")]
+    // A fresh game: no weapon yet, so the weapon sprite and the scene's name text stay.
+    [InlineData(1, 0, "hc_ah1", "hc_ah1", "Apache AH1", "")]
     public void Tk2dProfileShowsTheSelectedCopterAndWeapon(int copter, int weapon, string copterSprite, string weaponSprite, string copterName, string weaponName)
     {
         GameConstants.SELECTED_COPTER = copter;
         GameConstants.SELECTED_WEAPON = weapon;
+        Stat.PLAYER_BOMB = 4;
+        Stat.PLAYER_SHEILD = 2;
         userProfile tkProfile = Tk2dProfile();
         Engine.Frame();
+
+        Assert.Equal("4 BOMBS", MeshText(tkProfile.bombsCount));
+        Assert.Equal("2 SHEILDS", MeshText(tkProfile.sheildCount));
 
         Assert.Equal(copterSprite, SpriteNames[tkProfile.cSprite.spriteId]);
         Assert.Equal(weaponSprite, SpriteNames[tkProfile.sprite.spriteId]);
