@@ -36,19 +36,16 @@ public static class Program
 		return 0;
 	}
 
-	/// <summary>Sets up survival as LevelFinishedScript's Play Again does, and loads the gameplay scene.</summary>
+	/// <summary>Clicks Survival on the mode screen, which loads the gameplay scene.</summary>
 	public static void StartSurvival()
 	{
-		Util.PATTERN_IDX = 0;
-		EnemyAirPoolzList.ClearInstance();
-		GameConstants.isLevelCleared = false;
-		GameConstants.isGameOver = false;
-		Util.gamePattern = GameConstants.GameLevels.SURVIVAL_MODE;
-		GameConstants.HEALTH_ENEMY_PLANES_WRT_LEVEL = GameConstants.GameLevels.HEALTH_SURVIVAL_ENEMY_PLANES;
-		GameConstants.CURRENT_GAME_MODE = GameConstants.GameMode.SURVIVAL;
-		CCPreferenceManager.getInstance().setSurvivalMode(true);
+		var screen = new GameObject("ModeScreen");
+		var modes = screen.AddComponent<ModeUiScript>();
+		modes.modes = screen;
+		modes.currentScreen = new GameObject[2];
+		modes.OnSurvivalClick();
+		Engine.Frame();
 		Console.WriteLine("Survival mode");
-		Engine.LoadScene(GameConstants.Scenes.GAMEPLAY);
 	}
 
 	/// <summary>Clicks the level's button on a level screen refreshed for the episode; a locked level

@@ -59,6 +59,7 @@ public class Helicopter : ApachePlayer
 		
 		if(GameConstants.CURRENT_GAME_MODE == GameConstants.SURVIVAL_MODE)
 		{
+			GAController.ReportEvent(GAController.SurvivalStart);
 			StartCoroutine(SurvivalLogs());
 		}
 		else

@@ -27,6 +27,19 @@ public class ModeUiScript : MonoBehaviour
 		firtTime = false;
 	}
 
+	public void OnSurvivalClick()
+	{
+		Util.PATTERN_IDX = 0;
+		EnemyAirPoolzList.ClearInstance ();
+		GameConstants.isLevelCleared = false;
+		GameConstants.isGameOver = false;
+		Util.gamePattern = GameConstants.GameLevels.SURVIVAL_MODE;
+		GameConstants.HEALTH_ENEMY_PLANES_WRT_LEVEL = GameConstants.GameLevels.HEALTH_SURVIVAL_ENEMY_PLANES;
+		GameConstants.CURRENT_GAME_MODE = GameConstants.GameMode.SURVIVAL;
+		CCPreferenceManager.getInstance ().setSurvivalMode (true);
+		Application.LoadLevel (GameConstants.Scenes.GAMEPLAY);
+	}
+
 	public void Onback()
 	{
 		GameObject j;

@@ -140,9 +140,24 @@ public class GameplayTests : SceneTest
         Assert.Equal("5", screen.cashValue.text);
         Assert.Equal(2505, GameConstants.GameStat.CASH_IN_HAND);
         Assert.Equal(20, GameConstants.GameStat.HELIPOINTS_IN_HAND);
-        Assert.Equal(1, GA.events.Count(e => e == GAController.SurvivalEnd));
+        Assert.Equal(new[] { GAController.SurvivalStart, GAController.SurvivalEnd },
+            GA.events.Where(e => e == GAController.SurvivalStart || e == GAController.SurvivalEnd));
         Assert.False(GameConstants.isLevelCleared);
         AssertNoErrors();
+    }
+
+    [Fact]
+    public void SurvivalClickAfterAnEpisodeLevelSetsUpSurvival()
+    {
+        CCPreferenceManager.getInstance().setStorePreferences("EPISODE2LVL1", true);
+        Assert.True(Program.ChooseLevel(2, 1));
+        Assert.Equal(GameConstants.GameMode.EPISODE2, GameConstants.CURRENT_GAME_MODE);
+
+        Program.StartSurvival();
+        Assert.Equal(GameConstants.Scenes.GAMEPLAY, Engine.currentScene);
+        Assert.Same(GameConstants.GameLevels.SURVIVAL_MODE, Util.gamePattern);
+        Assert.Same(GameConstants.GameLevels.HEALTH_SURVIVAL_ENEMY_PLANES, GameConstants.HEALTH_ENEMY_PLANES_WRT_LEVEL);
+        Assert.Equal(GameConstants.GameMode.SURVIVAL, GameConstants.CURRENT_GAME_MODE);
     }
 
     [Fact]
