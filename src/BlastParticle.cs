@@ -20,8 +20,6 @@ public class BlastParticle : MonoBehaviour {
 		yield return new WaitForSeconds (duration);
 		Debug.Log ("recycle");
 		ObjectPool.Recycle<BlastParticle> (this);
-		Debug.Log ("destroy");
-		Destroy (this);
 	}
 
 }

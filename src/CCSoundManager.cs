@@ -70,8 +70,8 @@ public class CCSoundManager : MonoBehaviour {
 	}
 
     /// <summary>
-    /// Static, so instence must be set and mSoundsArray must hold at least 14 clips, or this
-    /// throws.
+    /// Static, so instence must be set and mSoundsArray must hold the clip at the sound's index,
+    /// or this throws.
     /// </summary>
     public static void playSound(SoundEnum sound)
     {
@@ -92,49 +92,46 @@ public class CCSoundManager : MonoBehaviour {
                             instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[2]);
                             break;
                         case SoundEnum.BULLET:
-                            // The lowered volume is set on the shared source and stays for every
-                            // later sound and the music until something changes it.
-                            instence.GetComponent<AudioSource>().volume =0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[3]);
+                            // Weapon sounds are lowered for their own shot only; the shared
+                            // source's volume, which the music uses, stays as it is.
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[3], 0.07f);
                             break;
                         case SoundEnum.SOLDIER_DIE:
                             instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[4]);
                             break;
                         case SoundEnum.APACHE_MISSLE:
-                            instence.GetComponent<AudioSource>().volume = 0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[6]);
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[6], 0.07f);
                             break;
                         case SoundEnum.AGM_BANSHEE:
-                            instence.GetComponent<AudioSource>().volume = 0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[8]);
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[8], 0.07f);
                             break;
                         case SoundEnum.PLASMA_CANNON:
-                            instence.GetComponent<AudioSource>().volume = 0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[7]);
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[7], 0.07f);
                             break;
                         case SoundEnum.PLASMA_ARRAY:
-                            instence.GetComponent<AudioSource>().volume = 0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[12]);
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[12], 0.07f);
                             break;
                         case SoundEnum.DISRUPTER:
-                            instence.GetComponent<AudioSource>().volume = 0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[10]);
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[10], 0.07f);
                             break;
                         case SoundEnum.MICRO_MISSILES:
-                            instence.GetComponent<AudioSource>().volume = 0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[9]);
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[9], 0.07f);
                             break;
                         case SoundEnum.PULSE_CANNON:
-                            instence.GetComponent<AudioSource>().volume = 0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[11]);
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[11], 0.07f);
                             break;
                         case SoundEnum.LASER:
-                            instence.GetComponent<AudioSource>().volume = 0.07f;
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[5]);
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[5], 0.07f);
                             // The loop flag stays set on the shared AudioSource after this and
                             // applies to later Play calls on it.
                             instence.GetComponent<AudioSource>().loop=true;
 							break;
+                        case SoundEnum.BOSS_HIT:
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[14]);
+                            break;
+                        case SoundEnum.DEATH_RAY:
+                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[15], 0.07f);
+                            break;
 						}
 				}
     }

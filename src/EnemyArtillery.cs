@@ -126,6 +126,7 @@ public class EnemyArtillery : EnemyEarth
 	
 		if (GameConstants.isLevelCleared && this.gameObject.activeSelf) {
 			destoryAnimate();
+			this.setVisible (false, false);
 		}	
 	
 		// Once past the left edge it is hidden without an explosion or coins.
@@ -160,7 +161,7 @@ public class EnemyArtillery : EnemyEarth
 		if (GameConstants.gPlayer.getScore () <= 200) {
 			index = UnityEngine.Random.Range (0, 4);
 		} else {
-			index = UnityEngine.Random.Range (0, GameConstants.TOTAL_HEALTH_ARTILLERY.Length - 1);
+			index = UnityEngine.Random.Range (0, GameConstants.TOTAL_HEALTH_ARTILLERY.Length);
 		}
 		this.healthTotal = GameConstants.TOTAL_HEALTH_ARTILLERY [index];
 		this.healthCurrent = this.healthTotal;
@@ -181,7 +182,7 @@ public class EnemyArtillery : EnemyEarth
 		if (GameConstants.gPlayer.getScore () <= 200) {
 			index = UnityEngine.Random.Range (0, 4);
 		} else {
-			index = UnityEngine.Random.Range (3, GameConstants.TOTAL_HEALTH_ARTILLERY.Length - 1);
+			index = UnityEngine.Random.Range (3, GameConstants.TOTAL_HEALTH_ARTILLERY.Length);
 		}
 		this.healthTotal = GameConstants.TOTAL_HEALTH_ARTILLERY [index];
 		this.healthCurrent = this.healthTotal;

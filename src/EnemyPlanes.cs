@@ -325,7 +325,6 @@ public class EnemyPlanes : EnemyAir, IFireable {
 		if (healthCurrentLocal <= 0 && gameObject.activeSelf) { 
 			clearEntityModifiers();
 			destoryAnimate(true, true);
-			CCSoundManager.playSound(CCSoundManager.SoundEnum.ENEMYPLANE_DESTROYED);
 			GameConstants.gPlayer.setScore(10);
 		} else {
 			hitAnimate();

@@ -187,7 +187,7 @@ public class EnemyTimeCallback : MonoBehaviour
 			               new Vector3(endX, endY, -10), UnityEngine.Random.Range(2.0f, 7.0f)).setOnComplete(
 				(obj) => 
 				{
-					LeanTween.delayedCall(0.1f, 
+					LeanTween.delayedCall(enemyPlanes.gameObject, 0.1f, 
 					                      (obj2) => 
 					                      {
 						enemyPlanes.isModifierStarted = false; 
@@ -215,7 +215,7 @@ public class EnemyTimeCallback : MonoBehaviour
 			LeanTween.move(plane.gameObject, path, 5.0f).setOnComplete(
 				(obj) => 
 				{				
-					LeanTween.delayedCall(0.1f, 
+					LeanTween.delayedCall(plane.gameObject, 0.1f, 
 					                      (obj2) => 
 					                      {
 						plane.isModifierStarted = false; 
@@ -244,7 +244,7 @@ public class EnemyTimeCallback : MonoBehaviour
 				(obj) => 
 				{
 				
-					LeanTween.delayedCall(0.1f, 
+					LeanTween.delayedCall(plane.gameObject, 0.1f, 
 					                      (obj2) => 
 					                      {
 						plane.isModifierStarted = false; 

@@ -48,9 +48,9 @@ public class ModeUiScript : MonoBehaviour
 		currentScreen[i].SetActive (false);
 		i--;
 		j.SetActive (true);
-		// Reaching -1 means back went below the first tracked screen, so firtTime is set first to
-		// hide Playback, and only afterwards is i clamped to 0.
-		if(i==-1)
+		// Back at 1, where Start put the first screen (modes), firtTime is set to hide Playback; i is
+		// clamped to 0 only if back went below it.
+		if(i==1)
 		{	firtTime= true;
 		}
 		if(firtTime){

@@ -28,8 +28,9 @@ public class TouchControl : MonoBehaviour
 						isPressed = false;
 				}
 				if (isPressed == true) {
-						Vector3 diff = GetBoundedDiff(Input.mousePosition - touchPosition);
-						this.transform.Translate (diff.x * screenSizeRatio.x, diff.y * screenSizeRatio.y, 0);
+						Vector3 drag = Input.mousePosition - touchPosition;
+						Vector3 diff = GetBoundedDiff(new Vector3 (drag.x * screenSizeRatio.x, drag.y * screenSizeRatio.y, 0));
+						this.transform.Translate (diff.x, diff.y, 0);
 						touchPosition = Input.mousePosition;
 				}
 		}

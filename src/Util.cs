@@ -26,10 +26,10 @@ public class Util {
 		float knownQuadSlop = -1;
 		float dx = Mathf.Abs(x2-x1), dy = Mathf.Abs(y2-y1);
 		
-		// A purely vertical offset (dx == 0) returns 0 whatever dy is. It also keeps Atan from a
-		// division by zero.
+		// A purely vertical offset (dx == 0) gives 180 for a target above and 0 otherwise, as the
+		// quadrants beside it do. It also keeps Atan from a division by zero.
 		if(dx == 0) {
-			return 0;
+			return y1 < y2 ? 180 : 0;
 		} else {
 			// 57.29578 is degrees per radian. Atan of dy/dx gives 0 to 90 degrees because both
 			// deltas are absolute values.
@@ -1067,16 +1067,16 @@ public class Util {
 				// Sniper timeline: fly left for 1.5 s, hover 2 s, rise for 1 s, back off to the
 				// right for 2 s, then leave to the left. isModifierStarted is cleared only when
 				// the final leg begins.
-				LeanTween.delayedCall(1.5f, (obj)=>{
+				LeanTween.delayedCall(plane.gameObject, 1.5f, (obj)=>{
 					plane.resetVelocity ();
-					LeanTween.delayedCall(2f, (obj2)=>{
+					LeanTween.delayedCall(plane.gameObject, 2f, (obj2)=>{
 						// setVelocityY(50) sets only the vertical speed. The earlier resetVelocity
 						// already zeroed the horizontal speed, so the plane rises straight up.
 						plane.setVelocityY (50);		
-						LeanTween.delayedCall(1f, (obj3)=>{
+						LeanTween.delayedCall(plane.gameObject, 1f, (obj3)=>{
 							plane.resetVelocity ();
 							plane.setVelocityX (300);
-							LeanTween.delayedCall(2f, (obj4)=>{
+							LeanTween.delayedCall(plane.gameObject, 2f, (obj4)=>{
 								plane.setVelocityX (-300);
 								plane.isModifierStarted = false;
 							});
@@ -1091,6 +1091,7 @@ public class Util {
 		{
 			if (plane != null) {
 				
+				LeanTween.cancel(plane.gameObject);
 				plane.clearEntityModifiers ();
 				plane.resetVelocity ();
 				plane.resetHealth ();
@@ -1105,13 +1106,13 @@ public class Util {
 				
 				// Mystic timeline: fly left for 1.5 s, stop for 0.8 s, surge right for 1 s, then
 				// drift left at 200 while weaving up and down.
-				LeanTween.delayedCall(1.5f, (obj)=>{
+				LeanTween.delayedCall(plane.gameObject, 1.5f, (obj)=>{
 					
 					plane.resetVelocity ();
-					LeanTween.delayedCall(0.8f, (obj2)=>{
+					LeanTween.delayedCall(plane.gameObject, 0.8f, (obj2)=>{
 						
 						plane.setVelocityX (500);
-						LeanTween.delayedCall(1f, (obj3)=>{
+						LeanTween.delayedCall(plane.gameObject, 1f, (obj3)=>{
 							plane.resetVelocity ();
 							plane.setVelocityX (-200);
 						
@@ -1197,7 +1198,7 @@ public class Util {
 			
 			plane.setVisible (true);
 			plane.setVelocityX (-150);
-			LeanTween.delayedCall(0.8f, (obj)=>{
+			LeanTween.delayedCall(plane.gameObject, 0.8f, (obj)=>{
 				// A negative vertical speed, paired with isLowFlight's floor at 480, carries the
 				// plane away from that edge.
 				plane.setVelocityY (-160);
@@ -1217,7 +1218,7 @@ public class Util {
 			plane.isModifierStarted = true;
 			plane.setVisible (true);
 			plane.setVelocityX (-150);
-			LeanTween.delayedCall(0.8f, (obj)=>{
+			LeanTween.delayedCall(plane.gameObject, 0.8f, (obj)=>{
 				plane.setVelocityX (-300);
 				plane.setVelocityY (160);
 			});
@@ -1252,7 +1253,7 @@ public class Util {
 			plane.setVelocityX (-300);
 			// After 1.8 s of level flight the plane stops moving sideways and accelerates
 			// vertically at -200. It leaves by dropping along y, not by crossing the screen.
-			LeanTween.delayedCall(1.8f, (obj)=>{
+			LeanTween.delayedCall(plane.gameObject, 1.8f, (obj)=>{
 				plane.setVelocityX (0);
 				plane.setVelocityY (-90);
 				plane.setAccelerationY(-200);
@@ -1270,7 +1271,7 @@ public class Util {
 			plane.setVisible (true);
 			plane.setVelocityX (-300);
 			// This mirrors deciviousAttack with the vertical speed and acceleration reversed.
-			LeanTween.delayedCall(1.8f, (obj)=>{
+			LeanTween.delayedCall(plane.gameObject, 1.8f, (obj)=>{
 				plane.setVelocityX (0);
 				plane.setVelocityY (90);
 				plane.setAccelerationY(200);

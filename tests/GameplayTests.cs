@@ -315,6 +315,10 @@ public class GameplayTests : SceneTest
         Assert.Equal(2, shots.Length);
         Assert.All(shots, b => Assert.Equal(25, b.getStrikeFactor()));
         Assert.All(shots, b => Assert.True(b.GetComponent<Rigidbody>().velocity.x > 0));
+        // The shot's sound is lowered on its own; the shared source keeps the music's volume.
+        AudioSource source = CCSoundManager.getInstence().GetComponent<AudioSource>();
+        Assert.Contains(source.played, c => c.name == "AGM_BANSHEE");
+        Assert.Equal(1f, source.volume);
         AssertNoErrors();
     }
 
@@ -377,6 +381,69 @@ public class GameplayTests : SceneTest
         Engine.SetMouse(new Vector3(100, 100, 0), false);
         Engine.Frame();
         AssertAt(200, 300, heli);
+
+        // Designed for twice this screen: a pixel dragged moves two units, and the bounds see that move.
+        var marker = new GameObject("Marker");
+        marker.transform.position = new Vector3(500, 240, 0);
+        TouchControl scaled = marker.AddComponent<TouchControl>();
+        scaled.screenSizeDefault = new Vector2(1280, 960);
+        scaled.minXY = new Vector2(40, 20);
+        scaled.maxXY = new Vector2(600, 440);
+        Engine.SetMouse(new Vector3(100, 100, 0), true);
+        Engine.Frame();
+        Engine.SetMouse(new Vector3(120, 100, 0), true);
+        Engine.Frame();
+        AssertAt(540, 240, marker.transform);
+        Engine.SetMouse(new Vector3(160, 100, 0), true);
+        Engine.Frame();
+        AssertAt(540, 240, marker.transform);
+        AssertNoErrors();
+    }
+
+    [Fact]
+    public void ArtilleryOnAClearedLevelBlowsUpOnceAndItsParticleIsReused()
+    {
+        Program.StartSurvival();
+        GameScenes.timeCallback.gameObject.SetActive(false);
+        Run(0.1f);
+        EnemyArtillery vehicle = GameConstants.gEnemyVehicles[0];
+        vehicle.startMoving();
+        vehicle.resetVelocity();
+        GameConstants.isLevelCleared = true;
+        Run(0.5f);
+
+        Assert.False(vehicle.gameObject.activeSelf);
+        Assert.Single(GameObject.FindObjectsOfType<TextMesh>(), t => t.text == "+20");
+        BlastParticle particle = GameObject.FindObjectsOfType<BlastParticle>().Single();
+
+        // Recycled after its second, then handed out again for the next blast.
+        Run(1f);
+        Assert.False(particle.gameObject.activeSelf);
+        vehicle.startMoving();
+        Run(0.1f);
+        Assert.Same(particle, GameObject.FindObjectsOfType<BlastParticle>().Single());
+        AssertNoErrors();
+    }
+
+    [Fact]
+    public void RespawnedMysticPlaneIsNotSteeredByItsEarlierRun()
+    {
+        // Episode 5 level 1's row { 2, 3, 0 } gives type 2 planes the mystic move.
+        PlayerPrefs.SetInt("EPISODE5LVL1", 1);
+        Assert.True(Program.ChooseLevel(5, 1));
+        GameScenes.timeCallback.gameObject.SetActive(false);
+        Run(0.1f);
+        EnemyPlanes plane = Util.getPlanebyIndex(2);
+        Assert.Equal(Util.Strategy.MYSTIC_MOVE, plane.moveTypeIndex);
+        Util.Strategy.applyMove(plane, 400);
+        Run(1f);
+        plane.DoDamage(1000);
+        Assert.False(plane.gameObject.activeSelf);
+
+        // The first run would have stopped it 1.5 s in; the new one flies on at 350 until its own 1.5 s.
+        Util.Strategy.applyMove(plane, 400);
+        Run(1f);
+        Assert.Equal(640 - 350, plane.transform.position.x, 0);
         AssertNoErrors();
     }
 

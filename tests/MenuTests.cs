@@ -134,7 +134,7 @@ public class MenuTests : MenuTestBase
         Shown(false, ui.lockepisode);
         ui.Onback();
         Shown(true, ui.modes);
-        Shown(false, ui.Episodelevel);
+        Shown(false, ui.Episodelevel, ui.Playback);
         Assert.Empty(ui.menuUIScript.screen_stack);
     }
 

@@ -46,6 +46,7 @@ namespace UnityEngine
 		public void Pause() { isPlaying = false; }
 		public void Stop() { isPlaying = false; }
 		public void PlayOneShot(AudioClip oneShot) { played.Add(oneShot); }
+		public void PlayOneShot(AudioClip oneShot, float volumeScale) { played.Add(oneShot); }
 	}
 
 	public class TextMesh : Component
