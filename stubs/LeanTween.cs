@@ -75,7 +75,7 @@ public static class LeanTween
 	}
 
 	/// <summary>Calls back (with null) after delayTime. It belongs to no GameObject, so cancel(GameObject) leaves it.</summary>
-	public static LTDescr delayedCall(float delayTime, Action<object> callback) { return Add(null, LTDescr.Kind.Delay, delayTime).setOnComplete(callback); }
+	public static LTDescr delayedCall(float delayTime, Action<object> callback) { return delayedCall(null, delayTime, callback); }
 
 	/// <summary>Calls back (with null) after delayTime; it belongs to gameObject, so cancel(gameObject) drops it.</summary>
 	public static LTDescr delayedCall(GameObject gameObject, float delayTime, Action<object> callback) { return Add(gameObject, LTDescr.Kind.Delay, delayTime).setOnComplete(callback); }

@@ -46,7 +46,7 @@ namespace UnityEngine
 		public void Pause() { isPlaying = false; }
 		public void Stop() { isPlaying = false; }
 		public void PlayOneShot(AudioClip oneShot) { played.Add(oneShot); }
-		public void PlayOneShot(AudioClip oneShot, float volumeScale) { played.Add(oneShot); }
+		public void PlayOneShot(AudioClip oneShot, float volumeScale) { PlayOneShot(oneShot); }
 	}
 
 	public class TextMesh : Component
