@@ -41,7 +41,7 @@ public static class GameScenes
 			Physics.IgnoreLayerCollision(shot, EDGE, false);
 		}
 		foreach (int hit in new[] { L.ENEMY_BULLET, L.TANK_MISSILE, L.BONUS, L.ENEMY_PLANES, L.SOLDIER }) {
-			Physics.IgnoreLayerCollision(hit, L.HELICPTER, false);
+			Physics.IgnoreLayerCollision(hit, L.HELICOPTER, false);
 			Physics.IgnoreLayerCollision(hit, EDGE, false);
 		}
 	}
@@ -208,7 +208,7 @@ public static class GameScenes
 	{
 		var go = Make("Player", null, 100, 240, -10);
 		go.tag = "Player";
-		go.layer = L.HELICPTER;
+		go.layer = L.HELICOPTER;
 		Box(go, 80, 40);
 		player = go.AddComponent<Helicopter>();
 		player.player = go;

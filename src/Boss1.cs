@@ -51,7 +51,7 @@ public class Boss1: MonoBehaviour
 		// >= rather than == so extra callbacks after the last part don't restart the explosion
 		// sequence count.
 		if(destroyedParts >= parts.Length) {
-			StartCoroutine(destoryAnimate());
+			StartCoroutine(destroyAnimate());
 			OnTankDestroyed();
 		}
 	}
@@ -59,7 +59,7 @@ public class Boss1: MonoBehaviour
 	/// <summary>
 	/// Three blasts 0.5 s apart at random x offsets of ±80, then the boss hides after about 1.5 s.
 	/// </summary>
-	public  IEnumerator destoryAnimate()
+	public  IEnumerator destroyAnimate()
 	{
 		int count = 0;
 		while(count < 3) {		

@@ -11,8 +11,8 @@ public class Bullet : BaseBullet
     private float dy;
     private float mDelayTime;
     private float mVelocityY;
-    private float mStartingPostionX;
-    private float mStartingPostionY;
+    private float mStartingPositionX;
+    private float mStartingPositionY;
     public bool isModifier2Started;
 	
 	public bool isRocket;
@@ -127,19 +127,19 @@ public class Bullet : BaseBullet
         return mVelocityY;
     }
     
-    public void setStartingPostionX(float mStartingPostionX) {
-        this.mStartingPostionX = mStartingPostionX;
+    public void setStartingPositionX(float mStartingPositionX) {
+        this.mStartingPositionX = mStartingPositionX;
     }
     
-    public float getStartingPostionX() {
-        return mStartingPostionX;
+    public float getStartingPositionX() {
+        return mStartingPositionX;
     }
     
-    public void setStartingPostionY(float mStartingPostionY) {
-        this.mStartingPostionY = mStartingPostionY;
+    public void setStartingPositionY(float mStartingPositionY) {
+        this.mStartingPositionY = mStartingPositionY;
     }
     
-    public float getStartingPostionY() {
-        return mStartingPostionY;
+    public float getStartingPositionY() {
+        return mStartingPositionY;
     }
 }

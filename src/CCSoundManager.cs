@@ -16,7 +16,7 @@ public class CCSoundManager : MonoBehaviour {
 	/// <summary>
 	/// Holds the most recent instance to run Awake, and stays null until one has run.
 	/// </summary>
-	private   static CCSoundManager instence;
+	private   static CCSoundManager instance;
     private const float WEAPON_VOLUME = 1.0f;
 
     private const float MIN_VOLUME = 0.0f;
@@ -28,12 +28,12 @@ public class CCSoundManager : MonoBehaviour {
     /// <summary>
     /// Returns null if no CCSoundManager has woken yet.
     /// </summary>
-    public static  CCSoundManager  getInstence () {
-		return instence;
+    public static  CCSoundManager  getInstance () {
+		return instance;
 	}
 
 	void Awake() {
-		instence = this;
+		instance = this;
 	}
 
     public void playBGMusic()
@@ -42,7 +42,7 @@ public class CCSoundManager : MonoBehaviour {
         // AudioSource.
         if (mBGMusic != null && GameConstants.isMusicOn)
         {
-            instence.GetComponent<AudioSource>().Play();
+            instance.GetComponent<AudioSource>().Play();
         }
     }
 
@@ -51,7 +51,7 @@ public class CCSoundManager : MonoBehaviour {
 		// When music is off this does nothing, so a track that is already playing keeps playing.
 		if (mBGMusic != null && GameConstants.isMusicOn)
 		{
-			instence.GetComponent<AudioSource>().Pause();
+			instance.GetComponent<AudioSource>().Pause();
 		}
 	}
 	
@@ -65,12 +65,12 @@ public class CCSoundManager : MonoBehaviour {
 	{
 		if (mBGMusic != null && GameConstants.isMusicOn)
 		{
-			instence.GetComponent<AudioSource>().Stop();
+			instance.GetComponent<AudioSource>().Stop();
 		}
 	}
 
     /// <summary>
-    /// Static, so instence must be set and mSoundsArray must hold the clip at the sound's index,
+    /// Static, so instance must be set and mSoundsArray must hold the clip at the sound's index,
     /// or this throws.
     /// </summary>
     public static void playSound(SoundEnum sound)
@@ -80,57 +80,57 @@ public class CCSoundManager : MonoBehaviour {
 						switch (sound)
 						{
                         case SoundEnum.TANK_FIRE:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[0]);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[0]);
                             break;
 						case SoundEnum.BONUS:
-								instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[13]);
+								instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[13]);
 								break;
                         case SoundEnum.GAME_OVER:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[1]);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[1]);
                             break;
                         case SoundEnum.ENEMYPLANE_DESTROYED:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[2]);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[2]);
                             break;
                         case SoundEnum.BULLET:
                             // Weapon sounds are lowered for their own shot only; the shared
                             // source's volume, which the music uses, stays as it is.
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[3], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[3], 0.07f);
                             break;
                         case SoundEnum.SOLDIER_DIE:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[4]);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[4]);
                             break;
                         case SoundEnum.APACHE_MISSLE:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[6], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[6], 0.07f);
                             break;
                         case SoundEnum.AGM_BANSHEE:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[8], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[8], 0.07f);
                             break;
                         case SoundEnum.PLASMA_CANNON:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[7], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[7], 0.07f);
                             break;
                         case SoundEnum.PLASMA_ARRAY:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[12], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[12], 0.07f);
                             break;
                         case SoundEnum.DISRUPTER:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[10], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[10], 0.07f);
                             break;
                         case SoundEnum.MICRO_MISSILES:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[9], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[9], 0.07f);
                             break;
                         case SoundEnum.PULSE_CANNON:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[11], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[11], 0.07f);
                             break;
                         case SoundEnum.LASER:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[5], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[5], 0.07f);
                             // The loop flag stays set on the shared AudioSource after this and
                             // applies to later Play calls on it.
-                            instence.GetComponent<AudioSource>().loop=true;
+                            instance.GetComponent<AudioSource>().loop=true;
 							break;
                         case SoundEnum.BOSS_HIT:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[14]);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[14]);
                             break;
                         case SoundEnum.DEATH_RAY:
-                            instence.GetComponent<AudioSource>().PlayOneShot(instence.mSoundsArray[15], 0.07f);
+                            instance.GetComponent<AudioSource>().PlayOneShot(instance.mSoundsArray[15], 0.07f);
                             break;
 						}
 				}

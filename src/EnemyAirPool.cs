@@ -48,9 +48,9 @@ public class EnemyAirPoolzList {
             if (GameConstants.CURRENT_GAME_MODE == GameConstants.GameMode.SURVIVAL)
             {
 
-                int textdrRefIndex = i;
+                int textureRefIndex = i;
 
-                this.enemyAirPools[i] = new EnemyAirPool(textdrRefIndex, -1);
+                this.enemyAirPools[i] = new EnemyAirPool(textureRefIndex, -1);
             }
             else
             {
@@ -60,7 +60,7 @@ public class EnemyAirPoolzList {
                 if (i >= Util.gamePattern.Length)
                     break;
 
-                int textdrRefIndex = Util.gamePattern[i][0];
+                int textureRefIndex = Util.gamePattern[i][0];
 
                 int moveIndex = -1;
                 if (Util.gamePattern[i].Length == 3)
@@ -68,10 +68,10 @@ public class EnemyAirPoolzList {
                     moveIndex = Util.setRespectiveMove(Util.gamePattern[i][0]);
                 }
 
-                this.enemyAirPools[i] = new EnemyAirPool(textdrRefIndex, moveIndex);
+                this.enemyAirPools[i] = new EnemyAirPool(textureRefIndex, moveIndex);
 
                 // Maps a plane type to its pool slot. If a type appears twice, the later row wins.
-                this.planeArrayRefMap[textdrRefIndex] = i;
+                this.planeArrayRefMap[textureRefIndex] = i;
             }
 
         }

@@ -111,7 +111,7 @@ public class EnemyArtillery : EnemyEarth
 		// hides it silently.
 		if(this.gameObject.activeSelf && pVisible == false) {
 			CCSoundManager.playSound (CCSoundManager.SoundEnum.ENEMYPLANE_DESTROYED);
-			destoryAnimate ();
+			destroyAnimate ();
 		}
 		this.gameObject.SetActive (pVisible);
 	}
@@ -125,7 +125,7 @@ public class EnemyArtillery : EnemyEarth
 		float realtimeSinceStartup = Time.deltaTime;
 	
 		if (GameConstants.isLevelCleared && this.gameObject.activeSelf) {
-			destoryAnimate();
+			destroyAnimate();
 			this.setVisible (false, false);
 		}	
 	
@@ -190,7 +190,7 @@ public class EnemyArtillery : EnemyEarth
 		this.healthTotalLocal = this.healthTotal;
 	}
 
-	public void destoryAnimate() {
+	public void destroyAnimate() {
 		// Coins are awarded only while the level is still running.
 		if (!GameConstants.isLevelCleared && this.healthCurrent > 0) {
 			GameConstants.gPlayer.setCoins (this.enemyArtilleryKillCoins);

@@ -168,7 +168,7 @@ public class EnemyPlanes : EnemyAir, IFireable {
 		
 		if ( GameConstants.isLevelCleared && gameObject.GetComponent<Renderer>().enabled)
         {
-			destoryAnimate(false, true);
+			destroyAnimate(false, true);
 		}
 
         // Frees the plane once its right edge has left through x = 0.
@@ -217,7 +217,7 @@ public class EnemyPlanes : EnemyAir, IFireable {
 	/// Coins are awarded only when the player destroyed the plane and the game is not in survival
 	/// mode. The plane is then hidden, which returns it to the pool.
 	/// </summary>
-	public void destoryAnimate(bool isPlayerDestroyedIt, bool showScore = true) 
+	public void destroyAnimate(bool isPlayerDestroyedIt, bool showScore = true) 
     {	
 		if (isPlayerDestroyedIt & GameConstants.CURRENT_GAME_MODE != GameConstants.GameMode.SURVIVAL) 
         {
@@ -324,7 +324,7 @@ public class EnemyPlanes : EnemyAir, IFireable {
 		healthCurrentLocal -= damage;
 		if (healthCurrentLocal <= 0 && gameObject.activeSelf) { 
 			clearEntityModifiers();
-			destoryAnimate(true, true);
+			destroyAnimate(true, true);
 			GameConstants.gPlayer.setScore(10);
 		} else {
 			hitAnimate();

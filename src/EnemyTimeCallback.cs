@@ -135,7 +135,7 @@ public class EnemyTimeCallback : MonoBehaviour
 		for(int planeCounter = 0; planeCounter < howManyPlanes; ++planeCounter) 
 		{
 			if(index == -1)
-				planes[planeCounter] = SurvivorGameStrategy.getInstence().getNextRandomPlane(GameConstants.gPlayer.getScore());
+				planes[planeCounter] = SurvivorGameStrategy.getInstance().getNextRandomPlane(GameConstants.gPlayer.getScore());
 			else
 			{
 				planes[planeCounter] = Util.getPlanebyIndex(index);
@@ -200,7 +200,7 @@ public class EnemyTimeCallback : MonoBehaviour
 	
 	void spawnPlaneQuadRight()
 	{
-		EnemyPlanes plane = SurvivorGameStrategy.getInstence().getNextRandomPlane(GameConstants.gPlayer.getScore());
+		EnemyPlanes plane = SurvivorGameStrategy.getInstance().getNextRandomPlane(GameConstants.gPlayer.getScore());
 
 		if(plane != null && ! plane.isModifierStarted) 
 		{
@@ -229,7 +229,7 @@ public class EnemyTimeCallback : MonoBehaviour
 	void spawnPlaneQuadTopLeft()
 	{
 
-		EnemyPlanes plane = SurvivorGameStrategy.getInstence().getNextRandomPlane(GameConstants.gPlayer.getScore());
+		EnemyPlanes plane = SurvivorGameStrategy.getInstance().getNextRandomPlane(GameConstants.gPlayer.getScore());
 
 		if(plane != null && ! plane.isModifierStarted) 
 		{

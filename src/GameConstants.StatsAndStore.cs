@@ -114,7 +114,7 @@ public partial class GameConstants
 
         }
 
-        public static int [] LEVEL_COMPLET_BONUS = new int [] { 1, 2, 3, 4, 5, 6 };
+        public static int [] LEVEL_COMPLETE_BONUS = new int [] { 1, 2, 3, 4, 5, 6 };
 
         /// <summary>
         /// Spends value from cash when isCash is true, otherwise from helipoints. Returns false and
@@ -458,7 +458,7 @@ public partial class GameConstants
     }
 
     /// <summary>
-    /// Unity layer numbers, which must match the project's layer settings. HELICPTER and GAME_OVER
+    /// Unity layer numbers, which must match the project's layer settings. HELICOPTER and GAME_OVER
     /// share 13, and LAYER_COUNT is one past the highest value used.
     /// </summary>
     public static class GameLayers {
@@ -467,7 +467,7 @@ public partial class GameConstants
 
         public const int MISSILE = 1;  // 0x00000001
 
-        public const int HELICPTER = 13;
+        public const int HELICOPTER = 13;
 
         public const int SOLDIER = 3;
 
@@ -510,7 +510,7 @@ public partial class GameConstants
         EPISODE6,
     }
 
-    public enum CoptyerType
+    public enum CopterType
     {
         DEFAULT,
         COPTER_TYPE_1,

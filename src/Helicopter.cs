@@ -22,9 +22,9 @@ public class Helicopter : ApachePlayer
 				indexBombContinuousUp = 0,
 				indexBombContinuousDwn = 0;
 	
-	private bool isBltVlctySet = false;
+	private bool isBulletVelocitySet = false;
 	
-	private bool isLsrVelctySet = false;
+	private bool isLaserVelocitySet = false;
 	
 	public GameObject player;
 	
@@ -482,14 +482,14 @@ public class Helicopter : ApachePlayer
 			int damage = 0;
 			if(enemy!=null)
 			{
-				enemy.destoryAnimate(true, false);
+				enemy.destroyAnimate(true, false);
 				damage = 10;
 			}
 			else
 			{
 				Soldier soldier = collision.gameObject.GetComponent<Soldier>();
 				if(soldier!=null) {
-					soldier.destoryAnimate();
+					soldier.destroyAnimate();
 					damage = 5;
 				}
 				else if(collision.gameObject.tag.Equals("Laser")) {

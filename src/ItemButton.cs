@@ -99,7 +99,7 @@ public class ItemButton : MonoBehaviour {
                 case GameConstants.GameStore.StoreItemType.Copter:
                     {
                         CCPreferenceManager.getInstance().setStorePreferences(type.ToString() + id, true);
-                        popup.ChaneToSelect(this.SelectedItems);
+                        popup.ChangeToSelect(this.SelectedItems);
                         break;
                     }
                 // Bombs and shields are consumables that add value to the stock; the saved flag

@@ -21,22 +21,22 @@ public class PopupController : MonoBehaviour {
     private System.Action PreviewPressedCallback;
     private System.Action SelectPressCallback;
 
-	public void ShowPopupBuy(bool showPreviewButton, string Label, bool isCash, int currncyValue,string desc, Image srcImage, System.Action BuyPressed, System.Action previewpresed)
+	public void ShowPopupBuy(bool showPreviewButton, string Label, bool isCash, int currencyValue,string desc, Image srcImage, System.Action BuyPressed, System.Action previewPressed)
 	{
         label.text = Label;
         
         // Both price labels receive the value; only the matching currency icon is shown.
         cashImage.SetActive(isCash);
-        totalValueCash.text = currncyValue.ToString();
+        totalValueCash.text = currencyValue.ToString();
 
         HelipointsImage.SetActive(!isCash);
-        totalValueHelipoints.text = currncyValue.ToString();
+        totalValueHelipoints.text = currencyValue.ToString();
         
         description.text = desc;
         previewImage.sprite = srcImage.sprite;
         previewImage.SetNativeSize();
         BuyPressedCallback = BuyPressed;
-        PreviewPressedCallback = previewpresed;
+        PreviewPressedCallback = previewPressed;
         // Clears the select callback so a stale one from a previous item cannot fire.
         SelectPressCallback = null;
 
@@ -50,23 +50,23 @@ public class PopupController : MonoBehaviour {
         menu.screenStack.Push(gameObject);
 	}
 
-    public void ShowPopupSelect(bool showPreviewButton, string Label, bool isCash, int currncyValue,string desc,Image srcImage, System.Action selectPressed, System.Action previewpresed)
+    public void ShowPopupSelect(bool showPreviewButton, string Label, bool isCash, int currencyValue,string desc,Image srcImage, System.Action selectPressed, System.Action previewPressed)
 	{
         // invoke the method to change the text
 
         label.text = Label;
         
         cashImage.SetActive(isCash);
-        totalValueCash.text = currncyValue.ToString();
+        totalValueCash.text = currencyValue.ToString();
 
         HelipointsImage.SetActive(!isCash);
-        totalValueHelipoints.text = currncyValue.ToString();
+        totalValueHelipoints.text = currencyValue.ToString();
 
         description.text = desc;
         previewImage.sprite = srcImage.sprite;
         previewImage.SetNativeSize();
         SelectPressCallback = selectPressed;
-        PreviewPressedCallback = previewpresed;
+        PreviewPressedCallback = previewPressed;
         // Clears the buy callback so an owned item cannot be bought again from this popup.
         BuyPressedCallback = null;
 
@@ -80,7 +80,7 @@ public class PopupController : MonoBehaviour {
     /// <summary>
     /// Used after a successful buy; the popup stays open and stays on the stack.
     /// </summary>
-    public void ChaneToSelect(System.Action SelectPressed)
+    public void ChangeToSelect(System.Action SelectPressed)
     {
         SelectPressCallback = SelectPressed;
         buyButton.SetActive(false);

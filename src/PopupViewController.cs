@@ -65,7 +65,7 @@ public class PopupViewController : MonoBehaviour {
 	/// Switches an open purchase popup to select mode, for example after a successful buy; labels
 	/// and preview are left as they are.
 	/// </summary>
-	public void ChaneToSelect(System.Action SelectPressed)
+	public void ChangeToSelect(System.Action SelectPressed)
 		{
 				SelectPressCallback = SelectPressed;
 				BuyButton.SetActive(false);

@@ -31,7 +31,7 @@ public class Soldier : EnemyEarth
 		if(GameConstants.isLevelCleared)
 		{
 			if(gameObject.activeSelf)
-				destoryAnimate();
+				destroyAnimate();
 		}
 	}
 	
@@ -89,7 +89,7 @@ public class Soldier : EnemyEarth
 		if(pVisible==false)
 		{
 			stopMoving();
-			destoryAnimate();
+			destroyAnimate();
 		}
 	}
 	
@@ -123,7 +123,7 @@ public class Soldier : EnemyEarth
 	}
 	
 	/// <summary>
-	/// Damage reduces health, not healthCurrent, so destoryAnimate's healthCurrent&gt;0 check still
+	/// Damage reduces health, not healthCurrent, so destroyAnimate's healthCurrent&gt;0 check still
 	/// pays coins on this kill.
 	/// </summary>
 	public void DoDamage(int damage)
@@ -138,7 +138,7 @@ public class Soldier : EnemyEarth
 		}
 	}
 	
-	public void destoryAnimate()
+	public void destroyAnimate()
 	{
 		// Kills during level clear give no coins, but the blast and score text still play.
 		if(!GameConstants.isLevelCleared && healthCurrent>0)

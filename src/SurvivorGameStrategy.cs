@@ -17,7 +17,7 @@ public class SurvivorGameStrategy
 
 
 
-    public static SurvivorGameStrategy getInstence()
+    public static SurvivorGameStrategy getInstance()
     {
         
         if (instance == null)

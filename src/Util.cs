@@ -115,21 +115,21 @@ public class Util {
 	/// easeInOutCirc or easeInOutBounce. Any other score, including a negative one, gets any of the
 	/// four eases.
 	/// </summary>
-	public LeanTweenType getRandomIEase ()
+	public LeanTweenType getRandomEase ()
 	{
 		LeanTweenType[] mEase = new LeanTweenType[] { LeanTweenType.linear, LeanTweenType.easeInOutCirc, LeanTweenType.easeInOutBounce, LeanTweenType.easeInElastic };
-		int mAvaiableEase = 0;
+		int mAvailableEase = 0;
 		
 		float mScore = GameConstants.gPlayer.getScore ();
 		if (mScore >= 0 && mScore <= 500) {
-			mAvaiableEase = UnityEngine.Random.Range (0, 2);
-			return mEase [mAvaiableEase];
+			mAvailableEase = UnityEngine.Random.Range (0, 2);
+			return mEase [mAvailableEase];
 		} else if (mScore > 500 && mScore <= 800) {
-			mAvaiableEase = UnityEngine.Random.Range (1, 3);
-			return mEase [mAvaiableEase];
+			mAvailableEase = UnityEngine.Random.Range (1, 3);
+			return mEase [mAvailableEase];
 		} else {
-			mAvaiableEase = UnityEngine.Random.Range (0, mEase.Length);
-			return mEase [mAvaiableEase];
+			mAvailableEase = UnityEngine.Random.Range (0, mEase.Length);
+			return mEase [mAvailableEase];
 		}
 		
 	}
@@ -287,18 +287,18 @@ public class Util {
 		return PlayerPrefs.GetString (key, string.Empty);
 	}
 
-	public static void incrementLevelFaildCount ()
+	public static void incrementLevelFailedCount ()
 	{
 		int CFailedCount = 0;
 		// The new count is the stored count plus one. It is read fresh each time, so it survives
-		// restarts until resetLevelFaildCount.
+		// restarts until resetLevelFailedCount.
 		CFailedCount = CFailedCount + (getLevelFailedCount () + 1);
 		PlayerPrefs.SetInt ("levelFailed", CFailedCount);
 
 	}
 
 
-	public static void resetLevelFaildCount ()
+	public static void resetLevelFailedCount ()
 	{
 		int CFailedCount = 0;
 		PlayerPrefs.SetInt ("levelFailed", CFailedCount);

@@ -316,7 +316,7 @@ public class GameplayTests : SceneTest
         Assert.All(shots, b => Assert.Equal(25, b.getStrikeFactor()));
         Assert.All(shots, b => Assert.True(b.GetComponent<Rigidbody>().velocity.x > 0));
         // The shot's sound is lowered on its own; the shared source keeps the music's volume.
-        AudioSource source = CCSoundManager.getInstence().GetComponent<AudioSource>();
+        AudioSource source = CCSoundManager.getInstance().GetComponent<AudioSource>();
         Assert.Contains(source.played, c => c.name == "AGM_BANSHEE");
         Assert.Equal(1f, source.volume);
         AssertNoErrors();

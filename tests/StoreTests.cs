@@ -339,7 +339,7 @@ public class StoreTests : MenuTestBase
         Press(tkPopup, "OnBuyPressed");
         Assert.Equal(1, buys);
 
-        tkPopup.ChaneToSelect(() => tkProfile.showWeapon(5, weaponItem));
+        tkPopup.ChangeToSelect(() => tkProfile.showWeapon(5, weaponItem));
         Shown(true, select);
         Shown(false, buy);
         Press(tkPopup, "OnSelectPressed");
