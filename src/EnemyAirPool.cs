@@ -48,9 +48,7 @@ public class EnemyAirPoolzList {
             if (GameConstants.CURRENT_GAME_MODE == GameConstants.GameMode.SURVIVAL)
             {
 
-                int textureRefIndex = i;
-
-                this.enemyAirPools[i] = new EnemyAirPool(textureRefIndex, -1);
+                this.enemyAirPools[i] = new EnemyAirPool(i, -1);
             }
             else
             {

@@ -87,11 +87,10 @@ public class EnemyArtillery : EnemyEarth
 	public override void startMoving () {
 		// Spawns just off the right edge, at x from 640 to 839, at height 40.
 		float x = 640+UnityEngine.Random.Range(0,200);
-		float y = 0;
-		float scaleFactor = 40;
+		float y = 40;
 		if(this.isEnemyTank) {
 		}
-		this.transform.position = new Vector3 (x, scaleFactor,this.transform.position.z);
+		this.transform.position = new Vector3 (x, y,this.transform.position.z);
 		this.reset ();
 		// Rolls left at a random speed of 50 to 149 units per second; reset runs first because it
 		// clears velocity.
@@ -122,8 +121,6 @@ public class EnemyArtillery : EnemyEarth
 
 	// Update is called once per frame
 	void Update () {
-		float realtimeSinceStartup = Time.deltaTime;
-	
 		if (GameConstants.isLevelCleared && this.gameObject.activeSelf) {
 			destroyAnimate();
 			this.setVisible (false, false);

@@ -255,7 +255,7 @@ public class EnemyPlanes : EnemyAir, IFireable {
 	/// Each call creates a new text object, which destroys itself after its 2-second rise.
 	/// </summary>
 	void animateScore() {
-		GameObject ScoreTxt = (GameObject) GameObject.Instantiate(scoreText);
+		GameObject ScoreTxt = GameObject.Instantiate(scoreText);
         ScoreTxt.transform.localPosition = (this.gameObject.transform.localPosition);
 		
 		Color ScoreTextColor = ScoreTxt.GetComponent<TextMesh>().color;

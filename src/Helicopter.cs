@@ -114,8 +114,6 @@ public class Helicopter : ApachePlayer
 	
 	private void Update() 
 	{	
-		float deltaTime = Time.deltaTime;
-		
 		// Filler width is the health fraction, e.g. 40 of 100 gives an x scale of 0.4.
 		if(getHealthCurrent()<=GameConstants.TOTAL_HEALTH_PLAYER_PLANE && GameConstants.gHealthFiller != null)
 		{
@@ -187,10 +185,10 @@ public class Helicopter : ApachePlayer
 			float dstY = 30.0f;
 			float dstZ = -10;
 			
-			Bomb bmb = ObjectPool.Spawn<Bomb>(bombs);
-			bmb.transform.position = gameObject.transform.position;
-			bmb.Init();
-			bmb.Play(dstX, dstY, dstZ);
+			Bomb bomb = ObjectPool.Spawn<Bomb>(bombs);
+			bomb.transform.position = gameObject.transform.position;
+			bomb.Init();
+			bomb.Play(dstX, dstY, dstZ);
 	}
 	#endregion
 	#region Health Logic
@@ -430,16 +428,16 @@ public class Helicopter : ApachePlayer
 	/// (680,250) over 5 s before the callback runs.
 	/// </summary>
 	public void levelFinishedAnimation(Action levelFinished) {
-		EnemyPlanes[] epaa = GameObject.FindObjectsOfType<EnemyPlanes>();
-		foreach(EnemyPlanes epa in epaa) {
-			epa.DoDamage(50);
+		EnemyPlanes[] planes = GameObject.FindObjectsOfType<EnemyPlanes>();
+		foreach(EnemyPlanes plane in planes) {
+			plane.DoDamage(50);
 		}
-		EnemyArtillery[] eaa = GameObject.FindObjectsOfType<EnemyArtillery>();
-		foreach(EnemyArtillery ea in eaa) {
-			ea.DoDamage(50);
+		EnemyArtillery[] vehicles = GameObject.FindObjectsOfType<EnemyArtillery>();
+		foreach(EnemyArtillery vehicle in vehicles) {
+			vehicle.DoDamage(50);
 		}
-		Soldier[] saa = GameObject.FindObjectsOfType<Soldier>();
-		foreach(Soldier s in saa) {
+		Soldier[] soldiers = GameObject.FindObjectsOfType<Soldier>();
+		foreach(Soldier s in soldiers) {
 			s.DoDamage(50);
 		}
 		LeanTween.move(player, new Vector3(680, 250, -10), 5.0f).setOnComplete(levelFinished);

@@ -27,7 +27,6 @@ public class Soldier : EnemyEarth
 	
 	void Update() 
 	{
-		float deltaTime = Time.deltaTime;
 		if(GameConstants.isLevelCleared)
 		{
 			if(gameObject.activeSelf)
@@ -157,7 +156,7 @@ public class Soldier : EnemyEarth
 				bp.playParticle();	
 			}		
 		
-		GameObject ScoreTxt = Instantiate(scoreText) as GameObject;
+		GameObject ScoreTxt = Instantiate(scoreText);
 		ScoreTxt.transform.position = transform.position;
 		LeanTween.move(ScoreTxt, new Vector3(transform.position.x,460.0f,-10), 2.0f).onComplete = () => {
 			

@@ -33,7 +33,7 @@ public class Util {
 		} else {
 			// 57.29578 is degrees per radian. Atan of dy/dx gives 0 to 90 degrees because both
 			// deltas are absolute values.
-			float angle = (57.29578f * (float)Mathf.Atan(dy/dx));
+			float angle = (57.29578f * Mathf.Atan(dy/dx));
 			
 			// The first branch that matches wins. Points on an axis satisfy more than one test, so
 			// the branch order decides their result.
@@ -233,8 +233,7 @@ public class Util {
 	
 	public static EnemyPlanes getPlanebyIndex (int index)
 	{
-		EnemyAirPoolzList mAirPoolPlanes = EnemyAirPoolzList.getInstance ();
-		return mAirPoolPlanes.getPlaneOfType (index);
+		return EnemyAirPoolzList.getInstance ().getPlaneOfType (index);
 	}
 	
 	/**
@@ -289,19 +288,16 @@ public class Util {
 
 	public static void incrementLevelFailedCount ()
 	{
-		int CFailedCount = 0;
 		// The new count is the stored count plus one. It is read fresh each time, so it survives
 		// restarts until resetLevelFailedCount.
-		CFailedCount = CFailedCount + (getLevelFailedCount () + 1);
-		PlayerPrefs.SetInt ("levelFailed", CFailedCount);
+		PlayerPrefs.SetInt ("levelFailed", getLevelFailedCount () + 1);
 
 	}
 
 
 	public static void resetLevelFailedCount ()
 	{
-		int CFailedCount = 0;
-		PlayerPrefs.SetInt ("levelFailed", CFailedCount);
+		PlayerPrefs.SetInt ("levelFailed", 0);
 	}
 
 	public static int getLevelFailedCount ()
@@ -1004,8 +1000,7 @@ public class Util {
 		/// </summary>
 		public static void applyMove (EnemyPlanes pPlane, float pStartY)
 		{
-			int mMoveType = pPlane.moveTypeIndex;
-			switch (mMoveType) {
+			switch (pPlane.moveTypeIndex) {
 			case SNIPER_MOVE:
 				sniperMove (pPlane, pStartY);
 				break;
@@ -1143,7 +1138,7 @@ public class Util {
 					plane.setVelocityY (50);
 				}
 				
-				yield return new WaitForSeconds (UnityEngine.Random.Range (0.5f, (float)1));
+				yield return new WaitForSeconds (UnityEngine.Random.Range (0.5f, 1f));
 
 				
 				if (isLowFlight (plane)) {
@@ -1167,7 +1162,6 @@ public class Util {
 		
 		private static void machiavellianMove (EnemyPlanes plane, float pStartY)
 		{
-			float curveValue = 1;
 			plane.clearEntityModifiers ();
 			plane.resetHealth ();
 			

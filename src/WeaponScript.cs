@@ -67,19 +67,19 @@ public class WeaponScript : MonoBehaviour {
 			// other indexes only restart the cooldown.
 			if (weaponIndex == 1)
 			{
-				Transform shotTransform = Instantiate(shotPrefab[weaponIndex]) as Transform;
+				Transform shotTransform = Instantiate(shotPrefab[weaponIndex]);
 				shotTransform.position = StartPrefabPoint2;    
 			}
             else if( weaponIndex == 0 || weaponIndex == 2)
             {
-                Transform shotTransform = Instantiate(shotPrefab[weaponIndex]) as Transform;
+                Transform shotTransform = Instantiate(shotPrefab[weaponIndex]);
                 shotTransform.position = StartPrefabPoint;
-                Transform shotTransform2 = Instantiate(shotPrefab[weaponIndex]) as Transform;
+                Transform shotTransform2 = Instantiate(shotPrefab[weaponIndex]);
                 shotTransform2.position = StartPrefabPoint2;
             }
             else if(weaponIndex == 3 || weaponIndex == 4 || weaponIndex == 5 || weaponIndex == 6)
             {
-                Transform shotTransform = Instantiate(shotPrefab[weaponIndex]) as Transform;
+                Transform shotTransform = Instantiate(shotPrefab[weaponIndex]);
                 shotTransform.position = StartPrefabPoint3;
             }
 		}

@@ -29,13 +29,11 @@ public class buyCash : MonoBehaviour {
 	private void UpdateValues()
 	{
 		foreach (TextMesh c in TotalCash) {
-			string total = GameConstants.GameStat.CASH_IN_HAND.ToString();
-			c.text = total;
+			c.text = GameConstants.GameStat.CASH_IN_HAND.ToString();
 		}
 		foreach (TextMesh helipoints in TotalHelipoints) {
 
-			string Helipoints = GameConstants.GameStat.HELIPOINTS_IN_HAND.ToString();
-			helipoints.text = Helipoints;
+			helipoints.text = GameConstants.GameStat.HELIPOINTS_IN_HAND.ToString();
 
 		}
 		HelipointsPopupvalue.GetComponent<TextMesh>().text = GameConstants.GameStat.HELIPOINTS_IN_HAND.ToString();
@@ -75,8 +73,7 @@ public class buyCash : MonoBehaviour {
 		HelipointsPopupvalue.GetComponent<TextMesh>().text =GameConstants.GameStat.HELIPOINTS_IN_HAND .ToString ();
 		GameConstants.GameStat.CASH_IN_HAND += int.Parse (popupCashValue.GetComponent<TextMesh> ().text);
 		foreach (TextMesh c in TotalCash) {
-			string total = GameConstants.GameStat.CASH_IN_HAND.ToString();
-			c.text = total;
+			c.text = GameConstants.GameStat.CASH_IN_HAND.ToString();
 		}
 		popup.SetActive (false);
 
