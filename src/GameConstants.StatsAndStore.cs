@@ -463,9 +463,9 @@ public partial class GameConstants
     /// </summary>
     public static class GameLayers {
 
-        public const int BULLET = 12;  // 0x0000000C
+        public const int BULLET = 12;
 
-        public const int MISSILE = 1;  // 0x00000001
+        public const int MISSILE = 1;
 
         public const int HELICOPTER = 13;
 
@@ -483,15 +483,15 @@ public partial class GameConstants
 
         public const int ARTILLERY_HIT = 9;
 
-        public const int TANK_MISSILE = 10;  // 0x0000000A
+        public const int TANK_MISSILE = 10;
 
-        public const int BOMB = 11;  // 0x0000000B
+        public const int BOMB = 11;
 
-        public const int LAYER_COUNT = 14;  // 0x0000000E
+        public const int LAYER_COUNT = 14;
 
         public const int ROCKET = 0;
 
-        public const int GAME_OVER = 13;  // 0x0000000D
+        public const int GAME_OVER = 13;
 
     }
 

@@ -64,7 +64,7 @@ public class Helicopter : ApachePlayer
 		}
 		else
 		{
-			GAController.ReportEvent(string.Format("Episode{0}:Level{1}:Start",GameConstants.GameLevels.CURRENT_EPISODE, GameConstants.GameLevels.CURRENT_LEVEL));
+			GAController.ReportEvent(string.Format(GAController.LevelPlay,GameConstants.GameLevels.CURRENT_EPISODE, GameConstants.GameLevels.CURRENT_LEVEL));
 		}
 	}
 	
@@ -79,13 +79,13 @@ public class Helicopter : ApachePlayer
 			t+=Time.deltaTime;
 			if(t>=t_lim)
 			{
-				GAController.ReportEvent("SplashStart:MainMenu:PlayButton:ModeScreen:SurvivalMode:SecondSurvived"+((int)t_lim).ToString());
+				GAController.ReportEvent(GAController.SurvivalSeconds+((int)t_lim).ToString());
 				t_lim+=30;
 			}
 			yield return null;
 		}
 		
-		GAController.ReportEvent("SplashStart:MainMenu:PlayButton:ModeScreen:SurvivalMode:End");
+		GAController.ReportEvent(GAController.SurvivalEnd);
 	}
 	
 	public float getHealthTotal() 
@@ -490,7 +490,7 @@ public class Helicopter : ApachePlayer
 					soldier.destroyAnimate();
 					damage = 5;
 				}
-				else if(collision.gameObject.tag.Equals("Laser")) {
+				else if(collision.gameObject.tag.Equals(GameConstants.TAG_LASER)) {
 					damage = 10;
 				}
 			}
@@ -504,7 +504,7 @@ public class Helicopter : ApachePlayer
 				hitAnimate();
 			}
 		}
-		else if(collision.gameObject.CompareTag("Laser")) {
+		else if(collision.gameObject.CompareTag(GameConstants.TAG_LASER)) {
 			if(GameConstants.isShield) {
 				GameConstants.gShield.handleCollision(10);
 			}

@@ -56,7 +56,7 @@ public class LevelFinishedScript : MonoBehaviour
 		{
 				GameConstants.isSupplyRoom = true;
 				GameConstants.isLevelButton = false;
-				Application.LoadLevel ("Main_menu_ugui");
+				Application.LoadLevel (GameConstants.Scenes.MAIN);
 		}
 
 		public void OnLevelButtonPressed ()
@@ -73,7 +73,7 @@ public class LevelFinishedScript : MonoBehaviour
 				GameConstants.isLevelCleared = false;
 				GameConstants.isLevelButton = true;
 				GameConstants.isSupplyRoom = false;
-				Application.LoadLevel ("Main_menu_ugui");
+				Application.LoadLevel (GameConstants.Scenes.MAIN);
 		}
 
 		public void OnNextLevelPressed ()
@@ -102,7 +102,7 @@ public class LevelFinishedScript : MonoBehaviour
 				Util.setCurrentLevel (GameConstants.GameLevels.CURRENT_LEVEL, GameConstants.GameLevels.CURRENT_EPISODE);
 				
 				
-				Application.LoadLevel ("Gameplay");
+				Application.LoadLevel (GameConstants.Scenes.GAMEPLAY);
 		}
 		
 		void UnlockNextLevel ()
@@ -111,9 +111,9 @@ public class LevelFinishedScript : MonoBehaviour
 				// level 1 of the next episode instead.
 				GameConstants.GameLevels.CURRENT_LEVEL++;
 				if (GameConstants.GameLevels.CURRENT_LEVEL <= GameConstants.GameLevels.MAX_LEVEL) {
-						CCPreferenceManager.getInstance ().setStorePreferences ("EPISODE" + (GameConstants.GameLevels.CURRENT_EPISODE) + "LVL" + (GameConstants.GameLevels.CURRENT_LEVEL), true);
+						CCPreferenceManager.getInstance ().setStorePreferences (GameConstants.GameStat.EPISODE_KEY + (GameConstants.GameLevels.CURRENT_EPISODE) + GameConstants.GameStat.LEVEL_KEY + (GameConstants.GameLevels.CURRENT_LEVEL), true);
 				} else {
-						CCPreferenceManager.getInstance ().setStorePreferences ("EPISODE" + (GameConstants.GameLevels.CURRENT_EPISODE + 1) + "LVL" + 1, true);
+						CCPreferenceManager.getInstance ().setStorePreferences (GameConstants.GameStat.EPISODE_KEY + (GameConstants.GameLevels.CURRENT_EPISODE + 1) + GameConstants.GameStat.LEVEL_KEY + 1, true);
 				}
 		}
 		
@@ -145,6 +145,6 @@ public class LevelFinishedScript : MonoBehaviour
 						Util.setCurrentEpisodeAndgetKey (GameConstants.GameLevels.CURRENT_EPISODE);
 						Util.setCurrentLevel (currentLevel, GameConstants.GameLevels.CURRENT_EPISODE);
 				}
-				Application.LoadLevel ("Gameplay");
+				Application.LoadLevel (GameConstants.Scenes.GAMEPLAY);
 		}
 }

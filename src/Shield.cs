@@ -10,7 +10,7 @@ public class Shield : MonoBehaviour {
 	void Start () {
 
 		// Each whole shield is worth 100 health, so 3 shields give 300.
-		GameConstants.TOTAL_HEALTH_SHIELD = GameConstants.GameStat.PLAYER_SHEILD * 100;
+		GameConstants.TOTAL_HEALTH_SHIELD = GameConstants.GameStat.PLAYER_SHEILD * GameConstants.GameStore.SHIELD_HEALTH_FACTOR;
 		setDefaultProps ();
 	}
 

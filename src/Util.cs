@@ -31,9 +31,8 @@ public class Util {
 		if(dx == 0) {
 			return y1 < y2 ? 180 : 0;
 		} else {
-			// 57.29578 is degrees per radian. Atan of dy/dx gives 0 to 90 degrees because both
-			// deltas are absolute values.
-			float angle = (57.29578f * Mathf.Atan(dy/dx));
+			// Atan of dy/dx gives 0 to 90 degrees because both deltas are absolute values.
+			float angle = (Mathf.Rad2Deg * Mathf.Atan(dy/dx));
 			
 			// The first branch that matches wins. Points on an axis satisfy more than one test, so
 			// the branch order decides their result.
