@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class ParallaxHandler : MonoBehaviour
 {
-		private float yOffset;
+		private float xOffset;
 		private Renderer rendererComp;
 		public float SPEED = 0.05185f;
 
@@ -17,17 +17,17 @@ public class ParallaxHandler : MonoBehaviour
 		{
 				// Scrolls the texture horizontally by SPEED texture widths per second. Wrapping
 				// keeps the offset between -1 and 1, so float precision does not drift.
-				yOffset = yOffset - (SPEED) * Time.deltaTime;
+				xOffset = xOffset - (SPEED) * Time.deltaTime;
 				
-				if (yOffset < -1f) {
-						yOffset = yOffset + 1f;
+				if (xOffset < -1f) {
+						xOffset = xOffset + 1f;
 				}
-				if (yOffset > 1f) {
-						yOffset = yOffset - 1f;
+				if (xOffset > 1f) {
+						xOffset = xOffset - 1f;
 				}
 		
 				// Renderer.material gives a per-object material instance, so other renderers
 				// sharing the material are not scrolled.
-				rendererComp.material.SetTextureOffset ("_MainTex", new Vector2 (yOffset, 0f));
+				rendererComp.material.SetTextureOffset ("_MainTex", new Vector2 (xOffset, 0f));
 		}
 }
