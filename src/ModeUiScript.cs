@@ -42,12 +42,12 @@ public class ModeUiScript : MonoBehaviour
 
 	public void Onback()
 	{
-		GameObject j;
-		j= menuUIScript.screen_stack.Pop();
+		GameObject previousScreen;
+		previousScreen= menuUIScript.screen_stack.Pop();
 		// Hide the screen at i before decrementing, since i then points to the screen beneath it.
 		currentScreen[i].SetActive (false);
 		i--;
-		j.SetActive (true);
+		previousScreen.SetActive (true);
 		// Back at 1, where Start put the first screen (modes), firtTime is set to hide Playback; i is
 		// clamped to 0 only if back went below it.
 		if(i==1)

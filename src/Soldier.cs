@@ -40,9 +40,9 @@ public class Soldier : EnemyEarth
 				
         // Spawns just to the right, x 640..689, and walks to x 0 in 4..8 s; on arrival it
         // deactivates without paying coins.
-        float dstX = 640.0f + UnityEngine.Random.Range(0, 50);
-		float dstY = 20.0f;
-		gameObject.transform.position = new Vector3(dstX, dstY, transform.position.z);
+        float startX = 640.0f + UnityEngine.Random.Range(0, 50);
+		float startY = 20.0f;
+		gameObject.transform.position = new Vector3(startX, startY, transform.position.z);
 		gameObject.SetActive(true);
 
         isMovingBool = true;
