@@ -11,9 +11,9 @@ public class ItemButton : MonoBehaviour {
     public GameConstants.GameStore.StoreItemType type;
     public UserProfileController userProfile;
     public Image itemImage;
-    public int id = 1; // to uniquiely identify the weapon
+    public int id = 1; // to uniquely identify the weapon
     public int price;
-    public int value = 0; // this has to updated for bobms,sheild,crew when clicked
+    public int value = 0; // this has to be updated for bombs, shield, crew when clicked
     public bool isCash = true;
     public Text heading;
     public string valueString;

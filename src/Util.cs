@@ -304,7 +304,7 @@ public class Util {
 		return PlayerPrefs.GetInt ("levelFailed", 0);
 	}
 
-	public static void disableGooglAds ()
+	public static void disableGoogleAds ()
 	{
 	}
 
